@@ -5,11 +5,10 @@ namespace tormeTra.EnterpriseServer {
     using System.Xml.Serialization;
     using tormeTra.Providers;
     using tormeTra.Providers.Common;
-    using tormeTra.Providers.DomainLookup;
-    using tormeTra.Providers.Virtualization;
 
     public partial class esServers : Microsoft.Web.Services3.WebServicesClientProtocol {
         
+        private GetVirtualServicesCompletedEventHandler ov;
         public event GetVirtualServicesCompletedEventHandler GetVirtualServicesCompleted
         {
             add
@@ -38,6 +37,7 @@ namespace tormeTra.EnterpriseServer {
             }
         }
         
+        private AddVirtualServicesCompletedEventHandler ow;
         public event AddVirtualServicesCompletedEventHandler AddVirtualServicesCompleted
         {
             add
@@ -66,6 +66,7 @@ namespace tormeTra.EnterpriseServer {
             }
         }
         
+        private DeleteVirtualServicesCompletedEventHandler ox;
         public event DeleteVirtualServicesCompletedEventHandler DeleteVirtualServicesCompleted
         {
             add
@@ -94,6 +95,7 @@ namespace tormeTra.EnterpriseServer {
             }
         }
         
+        private UpdateVirtualGroupsCompletedEventHandler oy;
         public event UpdateVirtualGroupsCompletedEventHandler UpdateVirtualGroupsCompleted
         {
             add
@@ -122,6 +124,7 @@ namespace tormeTra.EnterpriseServer {
             }
         }
         
+        private GetRawServicesByServerIdCompletedEventHandler oz;
         public event GetRawServicesByServerIdCompletedEventHandler GetRawServicesByServerIdCompleted
         {
             add
@@ -150,6 +153,7 @@ namespace tormeTra.EnterpriseServer {
             }
         }
         
+        private GetServicesByServerIdCompletedEventHandler pa;
         public event GetServicesByServerIdCompletedEventHandler GetServicesByServerIdCompleted
         {
             add
@@ -178,6 +182,7 @@ namespace tormeTra.EnterpriseServer {
             }
         }
         
+        private GetServicesByServerIdGroupNameCompletedEventHandler pb;
         public event GetServicesByServerIdGroupNameCompletedEventHandler GetServicesByServerIdGroupNameCompleted
         {
             add
@@ -206,6 +211,7 @@ namespace tormeTra.EnterpriseServer {
             }
         }
         
+        private GetRawServicesByGroupIdCompletedEventHandler pc;
         public event GetRawServicesByGroupIdCompletedEventHandler GetRawServicesByGroupIdCompleted
         {
             add
@@ -234,6 +240,7 @@ namespace tormeTra.EnterpriseServer {
             }
         }
         
+        private GetRawServicesByGroupNameCompletedEventHandler pd;
         public event GetRawServicesByGroupNameCompletedEventHandler GetRawServicesByGroupNameCompleted
         {
             add
@@ -262,6 +269,7 @@ namespace tormeTra.EnterpriseServer {
             }
         }
         
+        private GetServiceInfoCompletedEventHandler pe;
         public event GetServiceInfoCompletedEventHandler GetServiceInfoCompleted
         {
             add
@@ -290,6 +298,7 @@ namespace tormeTra.EnterpriseServer {
             }
         }
         
+        private AddServiceCompletedEventHandler pf;
         public event AddServiceCompletedEventHandler AddServiceCompleted
         {
             add
@@ -318,6 +327,7 @@ namespace tormeTra.EnterpriseServer {
             }
         }
         
+        private UpdateServiceCompletedEventHandler pg;
         public event UpdateServiceCompletedEventHandler UpdateServiceCompleted
         {
             add
@@ -346,6 +356,7 @@ namespace tormeTra.EnterpriseServer {
             }
         }
         
+        private DeleteServiceCompletedEventHandler ph;
         public event DeleteServiceCompletedEventHandler DeleteServiceCompleted
         {
             add
@@ -374,6 +385,7 @@ namespace tormeTra.EnterpriseServer {
             }
         }
         
+        private GetServiceSettingsCompletedEventHandler pi;
         public event GetServiceSettingsCompletedEventHandler GetServiceSettingsCompleted
         {
             add
@@ -402,6 +414,7 @@ namespace tormeTra.EnterpriseServer {
             }
         }
         
+        private UpdateServiceSettingsCompletedEventHandler pj;
         public event UpdateServiceSettingsCompletedEventHandler UpdateServiceSettingsCompleted
         {
             add
@@ -430,6 +443,7 @@ namespace tormeTra.EnterpriseServer {
             }
         }
         
+        private InstallServiceCompletedEventHandler pk;
         public event InstallServiceCompletedEventHandler InstallServiceCompleted
         {
             add
@@ -458,6 +472,7 @@ namespace tormeTra.EnterpriseServer {
             }
         }
         
+        private GetProviderServiceQuotaCompletedEventHandler pl;
         public event GetProviderServiceQuotaCompletedEventHandler GetProviderServiceQuotaCompleted
         {
             add
@@ -486,6 +501,7 @@ namespace tormeTra.EnterpriseServer {
             }
         }
         
+        private GetInstalledProvidersCompletedEventHandler pm;
         public event GetInstalledProvidersCompletedEventHandler GetInstalledProvidersCompleted
         {
             add
@@ -514,6 +530,7 @@ namespace tormeTra.EnterpriseServer {
             }
         }
         
+        private GetResourceGroupsCompletedEventHandler pn;
         public event GetResourceGroupsCompletedEventHandler GetResourceGroupsCompleted
         {
             add
@@ -542,6 +559,7 @@ namespace tormeTra.EnterpriseServer {
             }
         }
         
+        private GetResourceGroupCompletedEventHandler po;
         public event GetResourceGroupCompletedEventHandler GetResourceGroupCompleted
         {
             add
@@ -570,6 +588,7 @@ namespace tormeTra.EnterpriseServer {
             }
         }
         
+        private GetProviderCompletedEventHandler pp;
         public event GetProviderCompletedEventHandler GetProviderCompleted
         {
             add
@@ -598,6 +617,7 @@ namespace tormeTra.EnterpriseServer {
             }
         }
         
+        private GetProvidersCompletedEventHandler pq;
         public event GetProvidersCompletedEventHandler GetProvidersCompleted
         {
             add
@@ -626,6 +646,7 @@ namespace tormeTra.EnterpriseServer {
             }
         }
         
+        private GetProvidersByGroupIdCompletedEventHandler pr;
         public event GetProvidersByGroupIdCompletedEventHandler GetProvidersByGroupIdCompleted
         {
             add
@@ -654,6 +675,7 @@ namespace tormeTra.EnterpriseServer {
             }
         }
         
+        private GetPackageServiceProviderCompletedEventHandler ps;
         public event GetPackageServiceProviderCompletedEventHandler GetPackageServiceProviderCompleted
         {
             add
@@ -682,6 +704,7 @@ namespace tormeTra.EnterpriseServer {
             }
         }
         
+        private IsInstalledCompletedEventHandler pt;
         public event IsInstalledCompletedEventHandler IsInstalledCompleted
         {
             add
@@ -710,6 +733,7 @@ namespace tormeTra.EnterpriseServer {
             }
         }
         
+        private GetServerVersionCompletedEventHandler pu;
         public event GetServerVersionCompletedEventHandler GetServerVersionCompleted
         {
             add
@@ -738,6 +762,7 @@ namespace tormeTra.EnterpriseServer {
             }
         }
         
+        private GetIPAddressesCompletedEventHandler pv;
         public event GetIPAddressesCompletedEventHandler GetIPAddressesCompleted
         {
             add

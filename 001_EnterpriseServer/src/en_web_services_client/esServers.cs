@@ -9,6 +9,18 @@ namespace tormeTra.EnterpriseServer {
     
     public partial class esServers : Microsoft.Web.Services3.WebServicesClientProtocol {
         
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://elvilio/tormetra/enterpriseserver/GetTerminalServicesSessions", RequestNamespace="http://elvilio/tormetra/enterpriseserver", ResponseNamespace="http://elvilio/tormetra/enterpriseserver", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public TerminalSession[] GetTerminalServicesSessions(int serverId) {
+            object[] results = this.Invoke("GetTerminalServicesSessions", new object[] {
+                        serverId});
+            return ((TerminalSession[])(results[0]));
+        }
+        
+        public System.IAsyncResult BeginGetTerminalServicesSessions(int serverId, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("GetTerminalServicesSessions", new object[] {
+                        serverId}, callback, asyncState);
+        }
+        
         public TerminalSession[] EndGetTerminalServicesSessions(System.IAsyncResult asyncResult) {
             object[] results = this.EndInvoke(asyncResult);
             return ((TerminalSession[])(results[0]));
@@ -27,9 +39,9 @@ namespace tormeTra.EnterpriseServer {
         }
         
         private void OnGetTerminalServicesSessionsOperationCompleted(object arg) {
-            if ((this.rs != null)) {
+            if ((this.GetTerminalServicesSessionsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rs(this, new GetTerminalServicesSessionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetTerminalServicesSessionsCompleted(this, new GetTerminalServicesSessionsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -66,9 +78,9 @@ namespace tormeTra.EnterpriseServer {
         }
         
         private void OnCloseTerminalServicesSessionOperationCompleted(object arg) {
-            if ((this.rt != null)) {
+            if ((this.CloseTerminalServicesSessionCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rt(this, new CloseTerminalServicesSessionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CloseTerminalServicesSessionCompleted(this, new CloseTerminalServicesSessionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -102,9 +114,9 @@ namespace tormeTra.EnterpriseServer {
         }
         
         private void OnGetWindowsProcessesOperationCompleted(object arg) {
-            if ((this.ru != null)) {
+            if ((this.GetWindowsProcessesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ru(this, new GetWindowsProcessesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetWindowsProcessesCompleted(this, new GetWindowsProcessesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -141,9 +153,9 @@ namespace tormeTra.EnterpriseServer {
         }
         
         private void OnTerminateWindowsProcessOperationCompleted(object arg) {
-            if ((this.rv != null)) {
+            if ((this.TerminateWindowsProcessCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rv(this, new TerminateWindowsProcessCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.TerminateWindowsProcessCompleted(this, new TerminateWindowsProcessCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -177,9 +189,9 @@ namespace tormeTra.EnterpriseServer {
         }
         
         private void OnGetWindowsServicesOperationCompleted(object arg) {
-            if ((this.rw != null)) {
+            if ((this.GetWindowsServicesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rw(this, new GetWindowsServicesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetWindowsServicesCompleted(this, new GetWindowsServicesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -42,10 +42,10 @@ namespace tormeTra.EnterpriseServer
 
 		private void OnDeleteServerOperationCompleted(object arg)
 		{
-			if (this.os != null)
+			if (this.DeleteServerCompleted != null)
 			{
 				InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-				this.os(this, new DeleteServerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.DeleteServerCompleted(this, new DeleteServerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -83,10 +83,10 @@ namespace tormeTra.EnterpriseServer
 
 		private void OnGetVirtualServersOperationCompleted(object arg)
 		{
-			if (this.ot != null)
+			if (this.GetVirtualServersCompleted != null)
 			{
 				InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-				this.ot(this, new GetVirtualServersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.GetVirtualServersCompleted(this, new GetVirtualServersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -124,10 +124,10 @@ namespace tormeTra.EnterpriseServer
 
 		private void OnGetAvailableVirtualServicesOperationCompleted(object arg)
 		{
-			if (this.ou != null)
+			if (this.GetAvailableVirtualServicesCompleted != null)
 			{
 				InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-				this.ou(this, new GetAvailableVirtualServicesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.GetAvailableVirtualServicesCompleted(this, new GetAvailableVirtualServicesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 

@@ -4,13 +4,26 @@ namespace tormeTra.EnterpriseServer {
     using System.Web.Services.Protocols;
     using System;
     using System.Xml.Serialization;
-    using Microsoft.Web.Services3.Messaging;
     using tormeTra;
     using tormeTra.Providers.Common;
     using tormeTra.Providers;
 
     /// <remarks/>
     public partial class esExchangeServer : Microsoft.Web.Services3.WebServicesClientProtocol {
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://smbsaas/tormetra/enterpriseserver/SetDistributionListGeneralSettings", RequestNamespace="http://smbsaas/tormetra/enterpriseserver", ResponseNamespace="http://smbsaas/tormetra/enterpriseserver", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public int SetDistributionListGeneralSettings(int itemId, int accountId, string displayName, bool hideAddressBook, string managerAccount, string[] memberAccounts, string notes) {
+            object[] results = this.Invoke("SetDistributionListGeneralSettings", new object[] {
+                        itemId,
+                        accountId,
+                        displayName,
+                        hideAddressBook,
+                        managerAccount,
+                        memberAccounts,
+                        notes});
+            return ((int)(results[0]));
+        }
         
         /// <remarks/>
         public System.IAsyncResult BeginSetDistributionListGeneralSettings(int itemId, int accountId, string displayName, bool hideAddressBook, string managerAccount, string[] memberAccounts, string notes, System.AsyncCallback callback, object asyncState) {

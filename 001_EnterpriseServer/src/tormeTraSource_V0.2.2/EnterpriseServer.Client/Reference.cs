@@ -2,11 +2,7 @@ namespace tormeTra.EnterpriseServer {
     using System.Diagnostics;
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
     [System.Xml.Serialization.XmlIncludeAttribute(typeof(tormeTra.Providers.ServiceProviderItem))]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="esExchangeServerSoap", Namespace="http://smbsaas/tormetra/enterpriseserver")]
-    [DebuggerStepThroughAttribute()]
     public partial class esExchangeServer : Microsoft.Web.Services3.WebServicesClientProtocol {
         
         private System.Threading.SendOrPostCallback GetRawExchangeOrganizationsPagedOperationCompleted;

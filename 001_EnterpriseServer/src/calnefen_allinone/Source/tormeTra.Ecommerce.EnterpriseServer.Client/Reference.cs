@@ -7,6 +7,7 @@ namespace tormeTra.Ecommerce.EnterpriseServer {
     
     public partial class ecStorehouse : Microsoft.Web.Services3.WebServicesClientProtocol {
         
+        private SetPluginPropertiesCompletedEventHandler hw;
         /// <remarks/>
         public event SetPluginPropertiesCompletedEventHandler SetPluginPropertiesCompleted {
             add {
@@ -17,6 +18,7 @@ namespace tormeTra.Ecommerce.EnterpriseServer {
             }
         }
         
+        private SetPaymentMethodCompletedEventHandler hx;
         /// <remarks/>
         public event SetPaymentMethodCompletedEventHandler SetPaymentMethodCompleted {
             add {
@@ -27,6 +29,7 @@ namespace tormeTra.Ecommerce.EnterpriseServer {
             }
         }
         
+        private DeletePaymentMethodCompletedEventHandler hy;
         /// <remarks/>
         public event DeletePaymentMethodCompletedEventHandler DeletePaymentMethodCompleted {
             add {
@@ -37,6 +40,7 @@ namespace tormeTra.Ecommerce.EnterpriseServer {
             }
         }
         
+        private AddTaxationCompletedEventHandler hz;
         /// <remarks/>
         public event AddTaxationCompletedEventHandler AddTaxationCompleted {
             add {
@@ -47,6 +51,7 @@ namespace tormeTra.Ecommerce.EnterpriseServer {
             }
         }
         
+        private UpdateTaxationCompletedEventHandler ia;
         /// <remarks/>
         public event UpdateTaxationCompletedEventHandler UpdateTaxationCompleted {
             add {
@@ -57,6 +62,7 @@ namespace tormeTra.Ecommerce.EnterpriseServer {
             }
         }
         
+        private DeleteTaxationCompletedEventHandler ib;
         /// <remarks/>
         public event DeleteTaxationCompletedEventHandler DeleteTaxationCompleted {
             add {
@@ -67,6 +73,7 @@ namespace tormeTra.Ecommerce.EnterpriseServer {
             }
         }
         
+        private GetTaxationCompletedEventHandler ic;
         /// <remarks/>
         public event GetTaxationCompletedEventHandler GetTaxationCompleted {
             add {
@@ -77,6 +84,7 @@ namespace tormeTra.Ecommerce.EnterpriseServer {
             }
         }
         
+        private GetTaxationsCountCompletedEventHandler ie;
         /// <remarks/>
         public event GetTaxationsCountCompletedEventHandler GetTaxationsCountCompleted {
             add {
@@ -87,6 +95,7 @@ namespace tormeTra.Ecommerce.EnterpriseServer {
             }
         }
         
+        private GetTaxationsPagedCompletedEventHandler ig;
         /// <remarks/>
         public event GetTaxationsPagedCompletedEventHandler GetTaxationsPagedCompleted {
             add {
@@ -97,6 +106,7 @@ namespace tormeTra.Ecommerce.EnterpriseServer {
             }
         }
         
+        private GetStoreSettingsCompletedEventHandler ih;
         /// <remarks/>
         public event GetStoreSettingsCompletedEventHandler GetStoreSettingsCompleted {
             add {
@@ -107,6 +117,7 @@ namespace tormeTra.Ecommerce.EnterpriseServer {
             }
         }
         
+        private SetStoreSettingsCompletedEventHandler ii;
         /// <remarks/>
         public event SetStoreSettingsCompletedEventHandler SetStoreSettingsCompleted {
             add {
@@ -117,6 +128,7 @@ namespace tormeTra.Ecommerce.EnterpriseServer {
             }
         }
         
+        private SetInvoiceNotificationCompletedEventHandler ij;
         /// <remarks/>
         public event SetInvoiceNotificationCompletedEventHandler SetInvoiceNotificationCompleted {
             add {
@@ -127,6 +139,7 @@ namespace tormeTra.Ecommerce.EnterpriseServer {
             }
         }
         
+        private SetPaymentReceivedNotificationCompletedEventHandler ik;
         /// <remarks/>
         public event SetPaymentReceivedNotificationCompletedEventHandler SetPaymentReceivedNotificationCompleted {
             add {
@@ -137,6 +150,7 @@ namespace tormeTra.Ecommerce.EnterpriseServer {
             }
         }
         
+        private SetServiceActivatedNotificationCompletedEventHandler il;
         /// <remarks/>
         public event SetServiceActivatedNotificationCompletedEventHandler SetServiceActivatedNotificationCompleted {
             add {
@@ -147,6 +161,7 @@ namespace tormeTra.Ecommerce.EnterpriseServer {
             }
         }
         
+        private SetServiceCancelledNotificationCompletedEventHandler im;
         /// <remarks/>
         public event SetServiceCancelledNotificationCompletedEventHandler SetServiceCancelledNotificationCompleted {
             add {
@@ -157,6 +172,7 @@ namespace tormeTra.Ecommerce.EnterpriseServer {
             }
         }
         
+        private SetServiceSuspendedNotificationCompletedEventHandler io;
         /// <remarks/>
         public event SetServiceSuspendedNotificationCompletedEventHandler SetServiceSuspendedNotificationCompleted {
             add {
@@ -167,6 +183,7 @@ namespace tormeTra.Ecommerce.EnterpriseServer {
             }
         }
         
+        private IsSupportedPluginActiveCompletedEventHandler iq;
         /// <remarks/>
         public event IsSupportedPluginActiveCompletedEventHandler IsSupportedPluginActiveCompleted {
             add {
@@ -177,6 +194,7 @@ namespace tormeTra.Ecommerce.EnterpriseServer {
             }
         }
         
+        private IsInvoiceProcessedCompletedEventHandler ir;
         /// <remarks/>
         public event IsInvoiceProcessedCompletedEventHandler IsInvoiceProcessedCompleted {
             add {
@@ -187,6 +205,7 @@ namespace tormeTra.Ecommerce.EnterpriseServer {
             }
         }
         
+        private GetCustomersPaymentsCountCompletedEventHandler it;
         /// <remarks/>
         public event GetCustomersPaymentsCountCompletedEventHandler GetCustomersPaymentsCountCompleted {
             add {
@@ -197,6 +216,7 @@ namespace tormeTra.Ecommerce.EnterpriseServer {
             }
         }
         
+        private GetCustomersPaymentsPagedCompletedEventHandler iu;
         /// <remarks/>
         public event GetCustomersPaymentsPagedCompletedEventHandler GetCustomersPaymentsPagedCompleted {
             add {
@@ -207,6 +227,7 @@ namespace tormeTra.Ecommerce.EnterpriseServer {
             }
         }
         
+        private DeleteCustomerPaymentCompletedEventHandler iv;
         /// <remarks/>
         public event DeleteCustomerPaymentCompletedEventHandler DeleteCustomerPaymentCompleted {
             add {
@@ -217,6 +238,7 @@ namespace tormeTra.Ecommerce.EnterpriseServer {
             }
         }
         
+        private ChangeCustomerPaymentStatusCompletedEventHandler iw;
         /// <remarks/>
         public event ChangeCustomerPaymentStatusCompletedEventHandler ChangeCustomerPaymentStatusCompleted {
             add {
@@ -227,6 +249,7 @@ namespace tormeTra.Ecommerce.EnterpriseServer {
             }
         }
         
+        private GetCustomersInvoicesCountCompletedEventHandler ix;
         /// <remarks/>
         public event GetCustomersInvoicesCountCompletedEventHandler GetCustomersInvoicesCountCompleted {
             add {
@@ -237,6 +260,7 @@ namespace tormeTra.Ecommerce.EnterpriseServer {
             }
         }
         
+        private GetCustomersInvoicesPagedCompletedEventHandler iy;
         /// <remarks/>
         public event GetCustomersInvoicesPagedCompletedEventHandler GetCustomersInvoicesPagedCompleted {
             add {
@@ -247,6 +271,7 @@ namespace tormeTra.Ecommerce.EnterpriseServer {
             }
         }
         
+        private GetCustomerInvoiceFormattedCompletedEventHandler iz;
         /// <remarks/>
         public event GetCustomerInvoiceFormattedCompletedEventHandler GetCustomerInvoiceFormattedCompleted {
             add {
@@ -257,6 +282,7 @@ namespace tormeTra.Ecommerce.EnterpriseServer {
             }
         }
         
+        private GetCustomerInvoiceCompletedEventHandler ja;
         /// <remarks/>
         public event GetCustomerInvoiceCompletedEventHandler GetCustomerInvoiceCompleted {
             add {

@@ -8,6 +8,7 @@ namespace tormeTra.EnterpriseServer {
 
     public partial class esExchangeServer : Microsoft.Web.Services3.WebServicesClientProtocol {
         
+        private GetAccountsPagedCompletedEventHandler bv;
         /// <remarks/>
         public event GetAccountsPagedCompletedEventHandler GetAccountsPagedCompleted {
             add {
@@ -18,6 +19,7 @@ namespace tormeTra.EnterpriseServer {
             }
         }
         
+        private GetAccountsCompletedEventHandler bw;
         /// <remarks/>
         public event GetAccountsCompletedEventHandler GetAccountsCompleted {
             add {
@@ -28,6 +30,7 @@ namespace tormeTra.EnterpriseServer {
             }
         }
         
+        private SearchAccountsCompletedEventHandler bx;
         /// <remarks/>
         public event SearchAccountsCompletedEventHandler SearchAccountsCompleted {
             add {
@@ -38,6 +41,7 @@ namespace tormeTra.EnterpriseServer {
             }
         }
 
+        private GetAccountCompletedEventHandler bz;
         /// <remarks/>
         public event GetAccountCompletedEventHandler GetAccountCompleted {
             add {
@@ -48,6 +52,7 @@ namespace tormeTra.EnterpriseServer {
             }
         }
         
+        private SearchAccountCompletedEventHandler ca;
         /// <remarks/>
         public event SearchAccountCompletedEventHandler SearchAccountCompleted {
             add {
@@ -58,6 +63,7 @@ namespace tormeTra.EnterpriseServer {
             }
         }
         
+        private CheckAccountCredentialsCompletedEventHandler cb;
         /// <remarks/>
         public event CheckAccountCredentialsCompletedEventHandler CheckAccountCredentialsCompleted {
             add {
@@ -68,6 +74,7 @@ namespace tormeTra.EnterpriseServer {
             }
         }
 
+        private CreateMailboxCompletedEventHandler cd;
         /// <remarks/>
         public event CreateMailboxCompletedEventHandler CreateMailboxCompleted {
             add {
@@ -78,6 +85,7 @@ namespace tormeTra.EnterpriseServer {
             }
         }
         
+        private DeleteMailboxCompletedEventHandler ce;
         /// <remarks/>
         public event DeleteMailboxCompletedEventHandler DeleteMailboxCompleted {
             add {
@@ -88,6 +96,7 @@ namespace tormeTra.EnterpriseServer {
             }
         }
         
+        private DisableMailboxCompletedEventHandler cf;
         /// <remarks/>
         public event DisableMailboxCompletedEventHandler DisableMailboxCompleted {
             add {
@@ -98,6 +107,7 @@ namespace tormeTra.EnterpriseServer {
             }
         }
         
+        private GetMailboxGeneralSettingsCompletedEventHandler cg;
         /// <remarks/>
         public event GetMailboxGeneralSettingsCompletedEventHandler GetMailboxGeneralSettingsCompleted {
             add {
@@ -108,6 +118,7 @@ namespace tormeTra.EnterpriseServer {
             }
         }
         
+        private SetMailboxGeneralSettingsCompletedEventHandler ch;
         /// <remarks/>
         public event SetMailboxGeneralSettingsCompletedEventHandler SetMailboxGeneralSettingsCompleted {
             add {
@@ -118,6 +129,7 @@ namespace tormeTra.EnterpriseServer {
             }
         }
         
+        private GetMailboxEmailAddressesCompletedEventHandler ci;
         /// <remarks/>
         public event GetMailboxEmailAddressesCompletedEventHandler GetMailboxEmailAddressesCompleted {
             add {
@@ -128,6 +140,7 @@ namespace tormeTra.EnterpriseServer {
             }
         }
         
+        private AddMailboxEmailAddressCompletedEventHandler cj;
         /// <remarks/>
         public event AddMailboxEmailAddressCompletedEventHandler AddMailboxEmailAddressCompleted {
             add {
@@ -138,6 +151,7 @@ namespace tormeTra.EnterpriseServer {
             }
         }
         
+        private SetMailboxPrimaryEmailAddressCompletedEventHandler ck;
         /// <remarks/>
         public event SetMailboxPrimaryEmailAddressCompletedEventHandler SetMailboxPrimaryEmailAddressCompleted {
             add {
@@ -148,6 +162,7 @@ namespace tormeTra.EnterpriseServer {
             }
         }
         
+        private DeleteMailboxEmailAddressesCompletedEventHandler cl;
         /// <remarks/>
         public event DeleteMailboxEmailAddressesCompletedEventHandler DeleteMailboxEmailAddressesCompleted {
             add {
@@ -158,6 +173,7 @@ namespace tormeTra.EnterpriseServer {
             }
         }
         
+        private GetMailboxMailFlowSettingsCompletedEventHandler cm;
         /// <remarks/>
         public event GetMailboxMailFlowSettingsCompletedEventHandler GetMailboxMailFlowSettingsCompleted {
             add {
@@ -168,6 +184,7 @@ namespace tormeTra.EnterpriseServer {
             }
         }
         
+        private SetMailboxMailFlowSettingsCompletedEventHandler cn;
         /// <remarks/>
         public event SetMailboxMailFlowSettingsCompletedEventHandler SetMailboxMailFlowSettingsCompleted {
             add {
@@ -178,6 +195,7 @@ namespace tormeTra.EnterpriseServer {
             }
         }
         
+        private GetMailboxAdvancedSettingsCompletedEventHandler co;
         /// <remarks/>
         public event GetMailboxAdvancedSettingsCompletedEventHandler GetMailboxAdvancedSettingsCompleted {
             add {
@@ -188,6 +206,7 @@ namespace tormeTra.EnterpriseServer {
             }
         }
         
+        private SetMailboxAdvancedSettingsCompletedEventHandler cp;
         /// <remarks/>
         public event SetMailboxAdvancedSettingsCompletedEventHandler SetMailboxAdvancedSettingsCompleted {
             add {
@@ -198,6 +217,7 @@ namespace tormeTra.EnterpriseServer {
             }
         }
         
+        private GetMailboxSetupInstructionsCompletedEventHandler cq;
         /// <remarks/>
         public event GetMailboxSetupInstructionsCompletedEventHandler GetMailboxSetupInstructionsCompleted {
             add {
@@ -208,6 +228,7 @@ namespace tormeTra.EnterpriseServer {
             }
         }
         
+        private SendMailboxSetupInstructionsCompletedEventHandler cr;
         /// <remarks/>
         public event SendMailboxSetupInstructionsCompletedEventHandler SendMailboxSetupInstructionsCompleted {
             add {
@@ -218,6 +239,7 @@ namespace tormeTra.EnterpriseServer {
             }
         }
         
+        private SetMailboxManagerSettingsCompletedEventHandler cs;
         /// <remarks/>
         public event SetMailboxManagerSettingsCompletedEventHandler SetMailboxManagerSettingsCompleted {
             add {
@@ -228,6 +250,7 @@ namespace tormeTra.EnterpriseServer {
             }
         }
         
+        private GetMailboxPermissionsCompletedEventHandler ct;
         /// <remarks/>
         public event GetMailboxPermissionsCompletedEventHandler GetMailboxPermissionsCompleted {
             add {
@@ -238,6 +261,7 @@ namespace tormeTra.EnterpriseServer {
             }
         }
         
+        private SetMailboxPermissionsCompletedEventHandler cu;
         /// <remarks/>
         public event SetMailboxPermissionsCompletedEventHandler SetMailboxPermissionsCompleted {
             add {
@@ -248,6 +272,7 @@ namespace tormeTra.EnterpriseServer {
             }
         }
         
+        private CreateContactCompletedEventHandler cv;
         /// <remarks/>
         public event CreateContactCompletedEventHandler CreateContactCompleted {
             add {
@@ -258,6 +283,7 @@ namespace tormeTra.EnterpriseServer {
             }
         }
         
+        private DeleteContactCompletedEventHandler cw;
         /// <remarks/>
         public event DeleteContactCompletedEventHandler DeleteContactCompleted {
             add {

@@ -7,10 +7,6 @@ namespace tormeTra.EnterpriseServer {
     using Microsoft.Web.Services3;
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="esServersSoap", Namespace="http://elvilio/tormetra/enterpriseserver")]
     public partial class esServers : Microsoft.Web.Services3.WebServicesClientProtocol {
         
         private System.Threading.SendOrPostCallback GetAllServersOperationCompleted;

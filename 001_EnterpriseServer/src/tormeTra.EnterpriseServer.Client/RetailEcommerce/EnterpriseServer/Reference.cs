@@ -9,6 +9,22 @@ namespace tormeTra.Ecommerce.EnterpriseServer {
     public partial class ecStorehouse : Microsoft.Web.Services3.WebServicesClientProtocol {
         
         /// <remarks/>
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/SetPaymentReceivedNotification", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public RoutineResult SetPaymentReceivedNotification(int userId, string fromEmail, string ccEmail, string subject, string htmlBody, string textBody) {
+            string invokeParams_ = "SetPaymentReceivedNotification";
+            object[] invokeParams__ = new object[] {
+                    userId,
+                    fromEmail,
+                    ccEmail,
+                    subject,
+                    htmlBody,
+                    textBody};
+            object[] invokeParams___;
+            invokeParams___ = this.Invoke(invokeParams_, invokeParams__);
+            return ((RoutineResult)(invokeParams___[0]));
+        }
+        
+        /// <remarks/>
         public void SetPaymentReceivedNotificationAsync(int userId, string fromEmail, string ccEmail, string subject, string htmlBody, string textBody, object userState) {
             if ((this.SetPaymentReceivedNotificationOperationCompleted == null)) {
                 this.SetPaymentReceivedNotificationOperationCompleted = new System.Threading.SendOrPostCallback(this.OnSetPaymentReceivedNotificationOperationCompleted);
@@ -664,6 +680,25 @@ namespace tormeTra.Ecommerce.EnterpriseServer {
         /// <remarks/>
         public void GetCustomerInvoiceFormattedAsync(int invoiceId, string cultureName) {
             this.GetCustomerInvoiceFormattedAsync(invoiceId, cultureName, null);
+        }
+        
+        /// <remarks/>
+        public void GetCustomerInvoiceFormattedAsync(int invoiceId, string cultureName, object userState) {
+            if ((this.GetCustomerInvoiceFormattedOperationCompleted == null)) {
+                this.GetCustomerInvoiceFormattedOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetCustomerInvoiceFormattedOperationCompleted);
+            }
+            string invokeParams_ = "GetCustomerInvoiceFormatted";
+            object[] invokeParams__ = new object[2];
+            invokeParams__[0] = invoiceId;
+            invokeParams__[1] = cultureName;
+            base.InvokeAsync(invokeParams_, invokeParams__, this.GetCustomerInvoiceFormattedOperationCompleted, userState);
+        }
+        
+        private void OnGetCustomerInvoiceFormattedOperationCompleted(object arg) {
+            if ((this.iz != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.iz(this, new GetCustomerInvoiceFormattedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
 }

@@ -9,6 +9,7 @@ namespace tormeTra.Ecommerce.EnterpriseServer {
     /// <remarks/>
     public partial class ecStorehouse : Microsoft.Web.Services3.WebServicesClientProtocol {
         
+        private UpdateTopLevelDomainCompletedEventHandler gw;
         /// <remarks/>
         public event UpdateTopLevelDomainCompletedEventHandler UpdateTopLevelDomainCompleted {
             add {
@@ -35,6 +36,7 @@ namespace tormeTra.Ecommerce.EnterpriseServer {
             }
         }
         
+        private GetProductsCountByTypeCompletedEventHandler gx;
         /// <remarks/>
         public event GetProductsCountByTypeCompletedEventHandler GetProductsCountByTypeCompleted {
             add {
@@ -61,6 +63,7 @@ namespace tormeTra.Ecommerce.EnterpriseServer {
             }
         }
         
+        private GetProductsPagedByTypeCompletedEventHandler gy;
         /// <remarks/>
         public event GetProductsPagedByTypeCompletedEventHandler GetProductsPagedByTypeCompleted {
             add {
@@ -87,6 +90,7 @@ namespace tormeTra.Ecommerce.EnterpriseServer {
             }
         }
         
+        private GetHostingPlansTakenCompletedEventHandler gz;
         /// <remarks/>
         public event GetHostingPlansTakenCompletedEventHandler GetHostingPlansTakenCompleted {
             add {
@@ -113,6 +117,7 @@ namespace tormeTra.Ecommerce.EnterpriseServer {
             }
         }
         
+        private GetHostingAddonsTakenCompletedEventHandler ha;
         /// <remarks/>
         public event GetHostingAddonsTakenCompletedEventHandler GetHostingAddonsTakenCompleted {
             add {
@@ -139,6 +144,7 @@ namespace tormeTra.Ecommerce.EnterpriseServer {
             }
         }
         
+        private GetHostingPlanCompletedEventHandler hb;
         /// <remarks/>
         public event GetHostingPlanCompletedEventHandler GetHostingPlanCompleted {
             add {
@@ -165,6 +171,7 @@ namespace tormeTra.Ecommerce.EnterpriseServer {
             }
         }
         
+        private GetHostingAddonCompletedEventHandler hc;
         /// <remarks/>
         public event GetHostingAddonCompletedEventHandler GetHostingAddonCompleted {
             add {
@@ -191,6 +198,7 @@ namespace tormeTra.Ecommerce.EnterpriseServer {
             }
         }
 
+        private GetHostingPlanCyclesCompletedEventHandler hd;
         /// <remarks/>
         public event GetHostingPlanCyclesCompletedEventHandler GetHostingPlanCyclesCompleted {
             add {
@@ -217,6 +225,7 @@ namespace tormeTra.Ecommerce.EnterpriseServer {
             }
         }
         
+        private GetHostingAddonCyclesCompletedEventHandler he;
         /// <remarks/>
         public event GetHostingAddonCyclesCompletedEventHandler GetHostingAddonCyclesCompleted {
             add {
@@ -243,6 +252,7 @@ namespace tormeTra.Ecommerce.EnterpriseServer {
             }
         }
         
+        private GetProductHighlightsCompletedEventHandler hf;
         /// <remarks/>
         public event GetProductHighlightsCompletedEventHandler GetProductHighlightsCompleted {
             add {
@@ -269,6 +279,7 @@ namespace tormeTra.Ecommerce.EnterpriseServer {
             }
         }
         
+        private GetProductCategoriesCompletedEventHandler hg;
         /// <remarks/>
         public event GetProductCategoriesCompletedEventHandler GetProductCategoriesCompleted {
             add {
@@ -295,6 +306,7 @@ namespace tormeTra.Ecommerce.EnterpriseServer {
             }
         }
         
+        private GetProductCategoriesIdsCompletedEventHandler hh;
         /// <remarks/>
         public event GetProductCategoriesIdsCompletedEventHandler GetProductCategoriesIdsCompleted {
             add {
@@ -321,6 +333,7 @@ namespace tormeTra.Ecommerce.EnterpriseServer {
             }
         }
         
+        private DeleteProductCompletedEventHandler hi;
         /// <remarks/>
         public event DeleteProductCompletedEventHandler DeleteProductCompleted {
             add {
@@ -347,6 +360,7 @@ namespace tormeTra.Ecommerce.EnterpriseServer {
             }
         }
         
+        private GetAddonProductsCompletedEventHandler hj;
         /// <remarks/>
         public event GetAddonProductsCompletedEventHandler GetAddonProductsCompleted {
             add {
@@ -373,6 +387,7 @@ namespace tormeTra.Ecommerce.EnterpriseServer {
             }
         }
         
+        private GetAddonProductsIdsCompletedEventHandler hk;
         /// <remarks/>
         public event GetAddonProductsIdsCompletedEventHandler GetAddonProductsIdsCompleted {
             add {
@@ -399,6 +414,7 @@ namespace tormeTra.Ecommerce.EnterpriseServer {
             }
         }
         
+        private GetProductsByTypeCompletedEventHandler hl;
         /// <remarks/>
         public event GetProductsByTypeCompletedEventHandler GetProductsByTypeCompleted {
             add {
@@ -425,6 +441,7 @@ namespace tormeTra.Ecommerce.EnterpriseServer {
             }
         }
         
+        private GetTopLevelDomainsPagedCompletedEventHandler hm;
         /// <remarks/>
         public event GetTopLevelDomainsPagedCompletedEventHandler GetTopLevelDomainsPagedCompleted {
             add {
@@ -451,6 +468,7 @@ namespace tormeTra.Ecommerce.EnterpriseServer {
             }
         }
         
+        private GetTopLevelDomainCompletedEventHandler hn;
         /// <remarks/>
         public event GetTopLevelDomainCompletedEventHandler GetTopLevelDomainCompleted {
             add {
@@ -477,6 +495,7 @@ namespace tormeTra.Ecommerce.EnterpriseServer {
             }
         }
         
+        private GetTopLevelDomainCyclesCompletedEventHandler ho;
         /// <remarks/>
         public event GetTopLevelDomainCyclesCompletedEventHandler GetTopLevelDomainCyclesCompleted {
             add {
@@ -503,6 +522,7 @@ namespace tormeTra.Ecommerce.EnterpriseServer {
             }
         }
         
+        private GetSupportedPluginsByGroupCompletedEventHandler hp;
         /// <remarks/>
         public event GetSupportedPluginsByGroupCompletedEventHandler GetSupportedPluginsByGroupCompleted {
             add {
@@ -529,6 +549,7 @@ namespace tormeTra.Ecommerce.EnterpriseServer {
             }
         }
         
+        private GetPaymentMethodCompletedEventHandler hq;
         /// <remarks/>
         public event GetPaymentMethodCompletedEventHandler GetPaymentMethodCompleted {
             add {
@@ -555,6 +576,7 @@ namespace tormeTra.Ecommerce.EnterpriseServer {
             }
         }
         
+        private SetPaymentProfileCompletedEventHandler hr;
         /// <remarks/>
         public event SetPaymentProfileCompletedEventHandler SetPaymentProfileCompleted {
             add {
@@ -581,6 +603,7 @@ namespace tormeTra.Ecommerce.EnterpriseServer {
             }
         }
         
+        private GetPaymentProfileCompletedEventHandler hs;
         /// <remarks/>
         public event GetPaymentProfileCompletedEventHandler GetPaymentProfileCompleted {
             add {
@@ -607,6 +630,7 @@ namespace tormeTra.Ecommerce.EnterpriseServer {
             }
         }
         
+        private DeletePaymentProfileCompletedEventHandler ht;
         /// <remarks/>
         public event DeletePaymentProfileCompletedEventHandler DeletePaymentProfileCompleted {
             add {
@@ -633,6 +657,7 @@ namespace tormeTra.Ecommerce.EnterpriseServer {
             }
         }
         
+        private PaymentProfileExistsCompletedEventHandler hu;
         /// <remarks/>
         public event PaymentProfileExistsCompletedEventHandler PaymentProfileExistsCompleted {
             add {
@@ -659,6 +684,7 @@ namespace tormeTra.Ecommerce.EnterpriseServer {
             }
         }
         
+        private GetPluginPropertiesCompletedEventHandler hv;
         /// <remarks/>
         public event GetPluginPropertiesCompletedEventHandler GetPluginPropertiesCompleted {
             add {

@@ -1,6 +1,7 @@
 namespace tormeTra.EnterpriseServer {
     public partial class esServers : Microsoft.Web.Services3.WebServicesClientProtocol {
         
+        private ChangeWindowsServiceStatusCompletedEventHandler rx;
         /// <remarks/>
         public event ChangeWindowsServiceStatusCompletedEventHandler ChangeWindowsServiceStatusCompleted {
             add {
@@ -11,6 +12,7 @@ namespace tormeTra.EnterpriseServer {
             }
         }
         
+        private GetLogNamesCompletedEventHandler ry;
         /// <remarks/>
         public event GetLogNamesCompletedEventHandler GetLogNamesCompleted {
             add {
@@ -21,6 +23,7 @@ namespace tormeTra.EnterpriseServer {
             }
         }
         
+        private GetLogEntriesCompletedEventHandler rz;
         /// <remarks/>
         public event GetLogEntriesCompletedEventHandler GetLogEntriesCompleted {
             add {
@@ -31,6 +34,7 @@ namespace tormeTra.EnterpriseServer {
             }
         }
         
+        private GetLogEntriesPagedCompletedEventHandler sa;
         /// <remarks/>
         public event GetLogEntriesPagedCompletedEventHandler GetLogEntriesPagedCompleted {
             add {
@@ -41,6 +45,7 @@ namespace tormeTra.EnterpriseServer {
             }
         }
         
+        private ClearLogCompletedEventHandler sb;
         /// <remarks/>
         public event ClearLogCompletedEventHandler ClearLogCompleted {
             add {
@@ -51,6 +56,7 @@ namespace tormeTra.EnterpriseServer {
             }
         }
         
+        private RebootSystemCompletedEventHandler sc;
         /// <remarks/>
         public event RebootSystemCompletedEventHandler RebootSystemCompleted {
             add {
@@ -93,9 +99,9 @@ namespace tormeTra.EnterpriseServer {
         }
         
         private void OnGetAllServersOperationCompleted(object arg) {
-            if ((this.oe != null)) {
+            if ((this.GetAllServersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.oe(this, new GetAllServersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetAllServersCompleted(this, new GetAllServersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -131,9 +137,9 @@ namespace tormeTra.EnterpriseServer {
         }
         
         private void OnGetRawAllServersOperationCompleted(object arg) {
-            if ((this.of != null)) {
+            if ((this.GetRawAllServersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.of(this, new GetRawAllServersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetRawAllServersCompleted(this, new GetRawAllServersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -169,9 +175,9 @@ namespace tormeTra.EnterpriseServer {
         }
         
         private void OnGetServersOperationCompleted(object arg) {
-            if ((this.og != null)) {
+            if ((this.GetServersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.og(this, new GetServersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetServersCompleted(this, new GetServersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -207,9 +213,9 @@ namespace tormeTra.EnterpriseServer {
         }
         
         private void OnGetRawServersOperationCompleted(object arg) {
-            if ((this.oh != null)) {
+            if ((this.GetRawServersCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.oh(this, new GetRawServersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetRawServersCompleted(this, new GetRawServersCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -248,9 +254,9 @@ namespace tormeTra.EnterpriseServer {
         }
         
         private void OnGetServerShortDetailsOperationCompleted(object arg) {
-            if ((this.oi != null)) {
+            if ((this.GetServerShortDetailsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.oi(this, new GetServerShortDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetServerShortDetailsCompleted(this, new GetServerShortDetailsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -289,9 +295,9 @@ namespace tormeTra.EnterpriseServer {
         }
         
         private void OnGetServerByIdOperationCompleted(object arg) {
-            if ((this.oj != null)) {
+            if ((this.GetServerByIdCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.oj(this, new GetServerByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetServerByIdCompleted(this, new GetServerByIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -330,9 +336,9 @@ namespace tormeTra.EnterpriseServer {
         }
         
         private void OnGetServerByNameOperationCompleted(object arg) {
-            if ((this.ok != null)) {
+            if ((this.GetServerByNameCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ok(this, new GetServerByNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetServerByNameCompleted(this, new GetServerByNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -374,9 +380,9 @@ namespace tormeTra.EnterpriseServer {
         }
         
         private void OnCheckServerAvailableOperationCompleted(object arg) {
-            if ((this.ol != null)) {
+            if ((this.CheckServerAvailableCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ol(this, new CheckServerAvailableCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckServerAvailableCompleted(this, new CheckServerAvailableCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -418,9 +424,9 @@ namespace tormeTra.EnterpriseServer {
         }
         
         private void OnAddServerOperationCompleted(object arg) {
-            if ((this.om != null)) {
+            if ((this.AddServerCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.om(this, new AddServerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddServerCompleted(this, new AddServerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -459,9 +465,9 @@ namespace tormeTra.EnterpriseServer {
         }
         
         private void OnUpdateServerOperationCompleted(object arg) {
-            if ((this.oo != null)) {
+            if ((this.UpdateServerCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.oo(this, new UpdateServerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateServerCompleted(this, new UpdateServerCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -503,9 +509,9 @@ namespace tormeTra.EnterpriseServer {
         }
         
         private void OnUpdateServerConnectionPasswordOperationCompleted(object arg) {
-            if ((this.op != null)) {
+            if ((this.UpdateServerConnectionPasswordCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.op(this, new UpdateServerConnectionPasswordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateServerConnectionPasswordCompleted(this, new UpdateServerConnectionPasswordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -547,9 +553,9 @@ namespace tormeTra.EnterpriseServer {
         }
         
         private void OnUpdateServerADPasswordOperationCompleted(object arg) {
-            if ((this.oq != null)) {
+            if ((this.UpdateServerADPasswordCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.oq(this, new UpdateServerADPasswordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.UpdateServerADPasswordCompleted(this, new UpdateServerADPasswordCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

@@ -9,54 +9,63 @@ namespace tormeTra.EnterpriseServer {
     
     public partial class esExchangeServer : Microsoft.Web.Services3.WebServicesClientProtocol {
         
+        private GetPublicFolderEmailAddressesCompletedEventHandler dx;
         /// <remarks/>
         public event GetPublicFolderEmailAddressesCompletedEventHandler GetPublicFolderEmailAddressesCompleted {
             add { this.dx += value; }
             remove { this.dx -= value; }
         }
         
+        private AddPublicFolderEmailAddressCompletedEventHandler dy;
         /// <remarks/>
         public event AddPublicFolderEmailAddressCompletedEventHandler AddPublicFolderEmailAddressCompleted {
             add { this.dy += value; }
             remove { this.dy -= value; }
         }
         
+        private SetPublicFolderPrimaryEmailAddressCompletedEventHandler dz;
         /// <remarks/>
         public event SetPublicFolderPrimaryEmailAddressCompletedEventHandler SetPublicFolderPrimaryEmailAddressCompleted {
             add { this.dz += value; }
             remove { this.dz -= value; }
         }
         
+        private DeletePublicFolderEmailAddressesCompletedEventHandler ea;
         /// <remarks/>
         public event DeletePublicFolderEmailAddressesCompletedEventHandler DeletePublicFolderEmailAddressesCompleted {
             add { this.ea += value; }
             remove { this.ea -= value; }
         }
         
+        private GetMobileDevicesCompletedEventHandler eb;
         /// <remarks/>
         public event GetMobileDevicesCompletedEventHandler GetMobileDevicesCompleted {
             add { this.eb += value; }
             remove { this.eb -= value; }
         }
         
+        private GetMobileDeviceCompletedEventHandler ec;
         /// <remarks/>
         public event GetMobileDeviceCompletedEventHandler GetMobileDeviceCompleted {
             add { this.ec += value; }
             remove { this.ec -= value; }
         }
         
+        private WipeDataFromDeviceCompletedEventHandler ed;
         /// <remarks/>
         public event WipeDataFromDeviceCompletedEventHandler WipeDataFromDeviceCompleted {
             add { this.ed += value; }
             remove { this.ed -= value; }
         }
         
+        private CancelRemoteWipeRequestCompletedEventHandler ee;
         /// <remarks/>
         public event CancelRemoteWipeRequestCompletedEventHandler CancelRemoteWipeRequestCompleted {
             add { this.ee += value; }
             remove { this.ee -= value; }
         }
         
+        private RemoveDeviceCompletedEventHandler ef;
         /// <remarks/>
         public event RemoveDeviceCompletedEventHandler RemoveDeviceCompleted {
             add { this.ef += value; }
@@ -116,9 +125,9 @@ namespace tormeTra.EnterpriseServer {
         }
         
         private void OnGetRawExchangeOrganizationsPagedOperationCompleted(object arg) {
-            if ((this.bg != null)) {
+            if ((this.GetRawExchangeOrganizationsPagedCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bg(this, new GetRawExchangeOrganizationsPagedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetRawExchangeOrganizationsPagedCompleted(this, new GetRawExchangeOrganizationsPagedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -175,9 +184,9 @@ namespace tormeTra.EnterpriseServer {
         }
         
         private void OnGetExchangeOrganizationsPagedOperationCompleted(object arg) {
-            if ((this.bh != null)) {
+            if ((this.GetExchangeOrganizationsPagedCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bh(this, new GetExchangeOrganizationsPagedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetExchangeOrganizationsPagedCompleted(this, new GetExchangeOrganizationsPagedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -219,9 +228,9 @@ namespace tormeTra.EnterpriseServer {
         }
         
         private void OnGetExchangeOrganizationsOperationCompleted(object arg) {
-            if ((this.bi != null)) {
+            if ((this.GetExchangeOrganizationsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bi(this, new GetExchangeOrganizationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetExchangeOrganizationsCompleted(this, new GetExchangeOrganizationsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -260,9 +269,9 @@ namespace tormeTra.EnterpriseServer {
         }
         
         private void OnGetOrganizationOperationCompleted(object arg) {
-            if ((this.bj != null)) {
+            if ((this.GetOrganizationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bj(this, new GetOrganizationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetOrganizationCompleted(this, new GetOrganizationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -301,9 +310,9 @@ namespace tormeTra.EnterpriseServer {
         }
         
         private void OnGetOrganizationStatisticsOperationCompleted(object arg) {
-            if ((this.bk != null)) {
+            if ((this.GetOrganizationStatisticsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bk(this, new GetOrganizationStatisticsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetOrganizationStatisticsCompleted(this, new GetOrganizationStatisticsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -342,9 +351,9 @@ namespace tormeTra.EnterpriseServer {
         }
         
         private void OnDeleteOrganizationOperationCompleted(object arg) {
-            if ((this.bl != null)) {
+            if ((this.DeleteOrganizationCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bl(this, new DeleteOrganizationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeleteOrganizationCompleted(this, new DeleteOrganizationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -383,9 +392,9 @@ namespace tormeTra.EnterpriseServer {
         }
         
         private void OnGetOrganizationStorageLimitsOperationCompleted(object arg) {
-            if ((this.bm != null)) {
+            if ((this.GetOrganizationStorageLimitsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bm(this, new GetOrganizationStorageLimitsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetOrganizationStorageLimitsCompleted(this, new GetOrganizationStorageLimitsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -10,114 +10,133 @@ namespace tormeTra.Ecommerce.EnterpriseServer
     
     public partial class ecStorehouse : Microsoft.Web.Services3.WebServicesClientProtocol {
 
+        private AddCustomerPaymentCompletedEventHandler jb;
         /// <remarks/>
         public event AddCustomerPaymentCompletedEventHandler AddCustomerPaymentCompleted {
             add { this.jb += value; }
             remove { this.jb -= value; }
         }
 
+        private GetCustomersServicesCountCompletedEventHandler jc;
         /// <remarks/>
         public event GetCustomersServicesCountCompletedEventHandler GetCustomersServicesCountCompleted {
             add { this.jc += value; }
             remove { this.jc -= value; }
         }
 
+        private GetCustomersServicesPagedCompletedEventHandler jd;
         /// <remarks/>
         public event GetCustomersServicesPagedCompletedEventHandler GetCustomersServicesPagedCompleted {
             add { this.jd += value; }
             remove { this.jd -= value; }
         }
 
+        private GetHostingPackageServiceCompletedEventHandler je;
         /// <remarks/>
         public event GetHostingPackageServiceCompletedEventHandler GetHostingPackageServiceCompleted {
             add { this.je += value; }
             remove { this.je -= value; }
         }
 
+        private GetHostingAddonServiceCompletedEventHandler jf;
         /// <remarks/>
         public event GetHostingAddonServiceCompletedEventHandler GetHostingAddonServiceCompleted {
             add { this.jf += value; }
             remove { this.jf -= value; }
         }
 
+        private GetDomainNameServiceCompletedEventHandler jg;
         /// <remarks/>
         public event GetDomainNameServiceCompletedEventHandler GetDomainNameServiceCompleted {
             add { this.jg += value; }
             remove { this.jg -= value; }
         }
 
+        private GetRawCustomerServiceCompletedEventHandler jh;
         /// <remarks/>
         public event GetRawCustomerServiceCompletedEventHandler GetRawCustomerServiceCompleted {
             add { this.jh += value; }
             remove { this.jh -= value; }
         }
 
+        private GetServiceHistoryCompletedEventHandler ji;
         /// <remarks/>
         public event GetServiceHistoryCompletedEventHandler GetServiceHistoryCompleted {
             add { this.ji += value; }
             remove { this.ji -= value; }
         }
 
+        private ActivateServiceCompletedEventHandler jj;
         /// <remarks/>
         public event ActivateServiceCompletedEventHandler ActivateServiceCompleted {
             add { this.jj += value; }
             remove { this.jj -= value; }
         }
 
+        private SuspendServiceCompletedEventHandler jk;
         /// <remarks/>
         public event SuspendServiceCompletedEventHandler SuspendServiceCompleted {
             add { this.jk += value; }
             remove { this.jk -= value; }
         }
 
+        private CancelServiceCompletedEventHandler jl;
         /// <remarks/>
         public event CancelServiceCompletedEventHandler CancelServiceCompleted {
             add { this.jl += value; }
             remove { this.jl -= value; }
         }
 
+        private VoidCustomerInvoiceCompletedEventHandler jm;
         /// <remarks/>
         public event VoidCustomerInvoiceCompletedEventHandler VoidCustomerInvoiceCompleted {
             add { this.jm += value; }
             remove { this.jm -= value; }
         }
 
+        private ActivateInvoiceCompletedEventHandler jn;
         /// <remarks/>
         public event ActivateInvoiceCompletedEventHandler ActivateInvoiceCompleted {
             add { this.jn += value; }
             remove { this.jn -= value; }
         }
 
+        private DeleteCustomerServiceCompletedEventHandler jo;
         /// <remarks/>
         public event DeleteCustomerServiceCompletedEventHandler DeleteCustomerServiceCompleted {
             add { this.jo += value; }
             remove { this.jo -= value; }
         }
 
+        private AddCategoryCompletedEventHandler jp;
         /// <remarks/>
         public event AddCategoryCompletedEventHandler AddCategoryCompleted {
             add { this.jp += value; }
             remove { this.jp -= value; }
         }
 
+        private UpdateCategoryCompletedEventHandler jq;
         /// <remarks/>
         public event UpdateCategoryCompletedEventHandler UpdateCategoryCompleted {
             add { this.jq += value; }
             remove { this.jq -= value; }
         }
 
+        private DeleteCategoryCompletedEventHandler jr;
         /// <remarks/>
         public event DeleteCategoryCompletedEventHandler DeleteCategoryCompleted {
             add { this.jr += value; }
             remove { this.jr -= value; }
         }
 
+        private GetCategoryCompletedEventHandler js;
         /// <remarks/>
         public event GetCategoryCompletedEventHandler GetCategoryCompleted {
             add { this.js += value; }
             remove { this.js -= value; }
         }
 
+        private GetCategoriesPagedCompletedEventHandler jt;
         /// <remarks/>
         public event GetCategoriesPagedCompletedEventHandler GetCategoriesPagedCompleted {
             add { this.jt += value; }
@@ -162,9 +181,9 @@ namespace tormeTra.Ecommerce.EnterpriseServer
         }
         
         private void OnGetCategoriesCountOperationCompleted(object arg) {
-            if ((this.gg != null)) {
+            if ((this.GetCategoriesCountCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gg(this, new GetCategoriesCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCategoriesCountCompleted(this, new GetCategoriesCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -203,9 +222,9 @@ namespace tormeTra.Ecommerce.EnterpriseServer
         }
         
         private void OnGetWholeCategoriesSetOperationCompleted(object arg) {
-            if ((this.gh != null)) {
+            if ((this.GetWholeCategoriesSetCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gh(this, new GetWholeCategoriesSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetWholeCategoriesSetCompleted(this, new GetWholeCategoriesSetCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -241,9 +260,9 @@ namespace tormeTra.Ecommerce.EnterpriseServer
         }
         
         private void OnCheckCustomerContractExistsOperationCompleted(object arg) {
-            if ((this.gi != null)) {
+            if ((this.CheckCustomerContractExistsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gi(this, new CheckCustomerContractExistsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CheckCustomerContractExistsCompleted(this, new CheckCustomerContractExistsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -282,9 +301,9 @@ namespace tormeTra.Ecommerce.EnterpriseServer
         }
         
         private void OnGetCustomerContractOperationCompleted(object arg) {
-            if ((this.gj != null)) {
+            if ((this.GetCustomerContractCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.gj(this, new GetCustomerContractCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetCustomerContractCompleted(this, new GetCustomerContractCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -317,6 +336,25 @@ namespace tormeTra.Ecommerce.EnterpriseServer
         /// <remarks/>
         public void AddBillingCycleAsync(int userId, string cycleName, string billingPeriod, int periodLength) {
             this.AddBillingCycleAsync(userId, cycleName, billingPeriod, periodLength, null);
+        }
+        
+        /// <remarks/>
+        public void AddBillingCycleAsync(int userId, string cycleName, string billingPeriod, int periodLength, object userState) {
+            if ((this.AddBillingCycleOperationCompleted == null)) {
+                this.AddBillingCycleOperationCompleted = new System.Threading.SendOrPostCallback(this.OnAddBillingCycleOperationCompleted);
+            }
+            this.InvokeAsync("AddBillingCycle", new object[] {
+                        userId,
+                        cycleName,
+                        billingPeriod,
+                        periodLength}, this.AddBillingCycleOperationCompleted, userState);
+        }
+        
+        private void OnAddBillingCycleOperationCompleted(object arg) {
+            if ((this.AddBillingCycleCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.AddBillingCycleCompleted(this, new AddBillingCycleCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
 }
