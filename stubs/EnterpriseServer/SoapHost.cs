@@ -75,6 +75,7 @@ namespace StandIn
                     w.WriteStartElement("soap", "Fault", SoapNs);
                     w.WriteElementString("faultcode", "soap:Server");
                     w.WriteElementString("faultstring", e.Message);
+                    w.WriteElementString("detail", "");
                     w.WriteEndElement();
                 });
                 context.Response.StatusCode = 500;
