@@ -149,11 +149,13 @@ public class esServersTests : IDisposable
     {
         es.AddIPAddress(IPAddressPool.General, 1, "192.0.2.11", null, "255.255.255.0", "192.0.2.1", null);
         es.AddIPAddress(IPAddressPool.General, 1, "192.0.2.12", null, "255.255.255.0", "192.0.2.1", null);
-        Assert.Equal(3, es.GetUnallottedIPAddresses(1, "Web", IPAddressPool.General).Length);
+        Assert.Equal(new[] { "192.0.2.10", "192.0.2.11", "192.0.2.12" }, es.GetUnallottedIPAddresses(1, "Web", IPAddressPool.General).Select(a => a.ExternalIP));
         Assert.True(es.AllocatePackageIPAddresses(1, "Web", IPAddressPool.General, false, 1, null).IsSuccess);
         Assert.Equal(2, es.GetUnallottedIPAddresses(1, "Web", IPAddressPool.General).Length);
         Assert.True(es.AllocateMaximumPackageIPAddresses(2, "Web", IPAddressPool.General).IsSuccess);
         Assert.Empty(es.GetUnallottedIPAddresses(1, "Web", IPAddressPool.General));
+        Assert.False(es.AllocateMaximumPackageIPAddresses(99, "Web", IPAddressPool.General).IsSuccess);
+        Assert.Null(es.GetUnallottedIPAddresses(99, "Web", IPAddressPool.General));
 
         PackageIPAddressesPaged own = es.GetPackageIPAddresses(1, IPAddressPool.General, null, null, null, 0, 10, false);
         Assert.Equal("192.0.2.10", own.Items.Single().ExternalIP);

@@ -305,12 +305,15 @@ namespace StandIn
         // package IP addresses
         public IPAddressInfo[] GetUnallottedIPAddresses(int packageId, string groupName, IPAddressPool pool)
         {
-            return store.IPAddresses.Where(a => a.Pool == pool && !store.PackageIPAddresses.Any(p => p.AddressId == a.AddressId)).ToArray();
+            Package package = store.Packages.FirstOrDefault(p => p.PackageId == packageId);
+            if (package == null) return null;
+            return store.IPAddresses.Where(a => a.Pool == pool && a.ServerId == package.ServerId && !store.PackageIPAddresses.Any(p => p.AddressId == a.AddressId)).ToArray();
         }
 
         public ResultObject AllocatePackageIPAddresses(int packageId, string groupName, IPAddressPool pool, bool allocateRandom, int addressesNumber, int[] addressId)
         {
             IPAddressInfo[] free = GetUnallottedIPAddresses(packageId, groupName, pool);
+            if (free == null) return Result(false, "PACKAGE_NOT_FOUND");
             IPAddressInfo[] chosen = addressId != null && addressId.Length > 0
                 ? free.Where(a => addressId.Contains(a.AddressId)).ToArray()
                 : (allocateRandom ? free.OrderBy(a => Guid.NewGuid()) : free.AsEnumerable()).Take(addressesNumber).ToArray();
@@ -322,7 +325,9 @@ namespace StandIn
 
         public ResultObject AllocateMaximumPackageIPAddresses(int packageId, string groupName, IPAddressPool pool)
         {
-            Allot(packageId, GetUnallottedIPAddresses(packageId, groupName, pool));
+            IPAddressInfo[] free = GetUnallottedIPAddresses(packageId, groupName, pool);
+            if (free == null) return Result(false, "PACKAGE_NOT_FOUND");
+            Allot(packageId, free);
             return Result(true, null);
         }
 
