@@ -37,6 +37,8 @@ public class SDNSAPICOMTests
         Assert.Equal(new[] { "SOA", "NS" }, z.Records.Cast<DNSRecord>().Select(r => r.Type));
         Assert.Equal("ns1.zone.test", z.Records[0].DataFields[0]);
         c.CreateZone("other.test", "ns1.other.test", "hostmaster.other.test");
+        Assert.ThrowsAny<Exception>(() => c.CreateZone("zone.test", "ns2.zone.test", "hostmaster.zone.test"));
+        Assert.Contains("zone.test", c.LastMessage);
         long serial = long.Parse(Serial(z));
 
         z.GroupID = 7;
@@ -96,9 +98,10 @@ public class SDNSAPICOMTests
         c.CreateZone("bücher.test", "ns1.test", "hostmaster.test");
         Assert.Equal("xn--bcher-kva.test", c.GetZoneList()[0].ZoneName);
         c.AutoDecodeIDNs = true;
-        c.ClearCache();
         Assert.Equal("bücher.test", c.GetZoneList()[0].ZoneName);
         Assert.Equal("bücher.test", c.GetZone("xn--bcher-kva.test").Name);
+        c.UpdateZone(c.GetZone("xn--bcher-kva.test"), false);
+        Assert.Equal("xn--bcher-kva.test", Connect(5305).GetZone("xn--bcher-kva.test").Records[0].Name);
     }
 
     [Fact]

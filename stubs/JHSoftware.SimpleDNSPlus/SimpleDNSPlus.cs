@@ -13,7 +13,7 @@ namespace JHSoftware.SimpleDNSPlus
         // host:port -> zone name (ASCII) -> the zone's WebEncode text
         static readonly Dictionary<string, Dictionary<string, string>> servers = new Dictionary<string, Dictionary<string, string>>();
         readonly Dictionary<string, string> zones;
-        List<ZoneListItem> cache;
+        List<string> cache;
 
         public Connection(string host, int port, string password = "")
         {
@@ -33,6 +33,9 @@ namespace JHSoftware.SimpleDNSPlus
 
         public DNSZone CreateZone(string zoneName, string primaryNS, string rPerson)
         {
+            lock (zones)
+                if (zones.ContainsKey(IDNEncode(zoneName)))
+                    throw Fail("Zone " + zoneName + " already exists");
             DNSZone z = new DNSZone { Name = IDNEncode(zoneName), MinimumTTL = 3600, DefaultTTL = 3600 };
             z.Records.Add(z.Name, "SOA", new[] { primaryNS, rPerson, DateTime.UtcNow.ToString("yyyyMMdd") + "01", "3600", "600", "1209600", "3600" });
             z.Records.Add(z.Name, "NS", new[] { primaryNS });
@@ -53,9 +56,9 @@ namespace JHSoftware.SimpleDNSPlus
         {
             if (cache == null)
                 lock (zones)
-                    cache = zones.Values.Select(WebDecodeZone).Select(z => new ZoneListItem { ZoneName = z.Name, GroupID = z.GroupID, PrimaryIP = z.PrimaryIP, Secondary = z.PrimaryIP != "" }).ToList();
+                    cache = zones.Values.ToList();
             ZoneList l = new ZoneList();
-            l.AddRange(cache.Where(i => groupID == -1 || i.GroupID == groupID));
+            l.AddRange(cache.Select(WebDecodeZone).Where(z => groupID == -1 || z.GroupID == groupID).Select(z => new ZoneListItem { ZoneName = z.Name, GroupID = z.GroupID, PrimaryIP = z.PrimaryIP, Secondary = z.PrimaryIP != "" }));
             return l;
         }
 
@@ -129,7 +132,7 @@ namespace JHSoftware.SimpleDNSPlus
             string s = string.Join(",", new[] { Connection.IDNEncode(Name), AllowUpdate, AllowZoneTransfer, Comments, GroupID.ToString(),
                 MinimumTTL.ToString(), DefaultTTL.ToString(), PrimaryIP, ReverseSN, SendNotify ? "1" : "0" }.Select(Escape));
             foreach (DNSRecord r in Records)
-                s += ";" + string.Join(",", new[] { r.Name, r.Type, r.TTL.ToString(), r.Comments }.Concat(r.DataFields).Select(Escape));
+                s += ";" + string.Join(",", new[] { Connection.IDNEncode(r.Name), r.Type, r.TTL.ToString(), r.Comments }.Concat(r.DataFields).Select(Escape));
             return s;
         }
 
