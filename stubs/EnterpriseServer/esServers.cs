@@ -20,6 +20,7 @@ namespace StandIn
         ServiceInfo Service(int serviceId) { return store.Services.FirstOrDefault(s => s.ServiceId == serviceId); }
         ProviderInfo Provider(int providerId) { return store.Providers.FirstOrDefault(p => p.ProviderId == providerId); }
         IPAddressInfo Address(int addressId) { return store.IPAddresses.FirstOrDefault(a => a.AddressId == addressId); }
+        Package Package(int packageId) { return store.Packages.FirstOrDefault(p => p.PackageId == packageId); }
         ManagedServer Managed(int serverId)
         {
             ServerInfo s = Server(serverId);
@@ -199,7 +200,7 @@ namespace StandIn
 
         public ProviderInfo GetPackageServiceProvider(int packageId, string groupName)
         {
-            Package package = store.Packages.FirstOrDefault(p => p.PackageId == packageId);
+            Package package = Package(packageId);
             ServiceInfo service = package == null ? null : GetServicesByServerIdGroupName(package.ServerId, groupName).FirstOrDefault();
             return service == null ? null : Provider(service.ProviderId);
         }
@@ -305,7 +306,7 @@ namespace StandIn
         // package IP addresses
         public IPAddressInfo[] GetUnallottedIPAddresses(int packageId, string groupName, IPAddressPool pool)
         {
-            Package package = store.Packages.FirstOrDefault(p => p.PackageId == packageId);
+            Package package = Package(packageId);
             if (package == null) return null;
             return store.IPAddresses.Where(a => a.Pool == pool && a.ServerId == package.ServerId && !store.PackageIPAddresses.Any(p => p.AddressId == a.AddressId)).ToArray();
         }
