@@ -53,6 +53,8 @@ public class SDNSAPICOMTests
 
         Assert.Equal(2, c.GetZoneList(-1).Count);
         Assert.Equal(new[] { "zone.test" }, c.GetZoneList(7).Cast<ZoneListItem>().Select(i => i.ZoneName));
+        ZoneList._ZoneList list = c.GetZoneList(7);
+        Assert.Equal("zone.test", list[0].ZoneName);
         c.RemoveZone("zone.test");
         Assert.Equal(new[] { "other.test" }, c.GetZoneList().Cast<ZoneListItem>().Select(i => i.ZoneName));
     }
@@ -80,12 +82,16 @@ public class SDNSAPICOMTests
         z.Records[3].DataFields.SetAll("127.0.0.3", "127.0.0.4");
         string[] values = { "127.0.0.5" };
         z.Records[3].DataFields.SetAllDA(ref values);
+        DNSRecordCollection._DNSRecordCollection records = z.Records;
+        DataFieldCollection._DataFieldCollection fields = records[2].DataFields;
+        fields[1] = "mx.rec.test";
+        Assert.Equal("10", fields[0]);
         z.Records.RemoveAt(1);
         c.UpdateZone(z);
 
         DNSRecord[] recs = c.GetZone("rec.test").Records.Cast<DNSRecord>().ToArray();
         Assert.Equal(new[] { "SOA", "MX", "A" }, recs.Select(r => r.Type));
-        Assert.Equal(new object[] { 60, "mail", "mail.rec.test" }, new object[] { recs[1].TTL, recs[1].Comments, recs[1].DataFields[1] });
+        Assert.Equal(new object[] { 60, "mail", "mx.rec.test" }, new object[] { recs[1].TTL, recs[1].Comments, recs[1].DataFields[1] });
         Assert.Equal(new[] { "127.0.0.5" }, recs[2].DataFields.Cast<string>());
     }
 

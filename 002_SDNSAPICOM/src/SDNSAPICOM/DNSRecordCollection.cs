@@ -56,6 +56,8 @@ namespace SDNSAPICOM
         {
             [DispId(1)]
             int Count { [DispId(1)]get; }
+            [DispId(0)]
+            DNSRecord this[int index] { [DispId(0)]get; }
             [DispId(2)]
             DNSRecord Add(string name, string type, string data0, string data1 = null, string data2 = null, string data3 = null, string data4 = null, string data5 = null, string data6 = null);
             [DispId(3)]

@@ -63,6 +63,8 @@ namespace SDNSAPICOM
             int IndexOf(string item);
             [DispId(9)]
             void Insert(int index, string item);
+            [DispId(0)]
+            string this[int index] { [DispId(0)]get; [DispId(0)]set; }
             [DispId(11)]
             void SetAllDA(ref string[] values);
             [DispId(12)]

@@ -51,6 +51,8 @@ namespace SDNSAPICOM
         {
             [DispId(1)]
             int Count { [DispId(1)]get; }
+            [DispId(0)]
+            ZoneListItem this[int index] { [DispId(0)]get; }
             [DispId(-4)]
             IEnumerator GetEnumerator();
         }
