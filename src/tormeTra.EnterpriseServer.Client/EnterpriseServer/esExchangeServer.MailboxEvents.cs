@@ -12,10 +12,10 @@ namespace tormeTra.EnterpriseServer {
         /// <remarks/>
         public event GetAccountsPagedCompletedEventHandler GetAccountsPagedCompleted {
             add {
-                this.bv = ((GetAccountsPagedCompletedEventHandler)(System.Delegate.Combine(this.bv, ((GetAccountsPagedCompletedEventHandler)(value)))));
+                this.bv = ((GetAccountsPagedCompletedEventHandler)(System.Delegate.Combine(this.bv, value)));
             }
             remove {
-                this.bv = ((GetAccountsPagedCompletedEventHandler)(System.Delegate.Remove(this.bv, ((GetAccountsPagedCompletedEventHandler)(value)))));
+                this.bv = ((GetAccountsPagedCompletedEventHandler)(System.Delegate.Remove(this.bv, value)));
             }
         }
         
@@ -23,10 +23,10 @@ namespace tormeTra.EnterpriseServer {
         /// <remarks/>
         public event GetAccountsCompletedEventHandler GetAccountsCompleted {
             add {
-                this.bw = ((GetAccountsCompletedEventHandler)(System.Delegate.Combine(this.bw, ((GetAccountsCompletedEventHandler)(value)))));
+                this.bw = ((GetAccountsCompletedEventHandler)(System.Delegate.Combine(this.bw, value)));
             }
             remove {
-                this.bw = ((GetAccountsCompletedEventHandler)(System.Delegate.Remove(this.bw, ((GetAccountsCompletedEventHandler)(value)))));
+                this.bw = ((GetAccountsCompletedEventHandler)(System.Delegate.Remove(this.bw, value)));
             }
         }
         
@@ -34,10 +34,10 @@ namespace tormeTra.EnterpriseServer {
         /// <remarks/>
         public event SearchAccountsCompletedEventHandler SearchAccountsCompleted {
             add {
-                this.bx = ((SearchAccountsCompletedEventHandler)(System.Delegate.Combine(this.bx, ((SearchAccountsCompletedEventHandler)(value)))));
+                this.bx = ((SearchAccountsCompletedEventHandler)(System.Delegate.Combine(this.bx, value)));
             }
             remove {
-                this.bx = ((SearchAccountsCompletedEventHandler)(System.Delegate.Remove(this.bx, ((SearchAccountsCompletedEventHandler)(value)))));
+                this.bx = ((SearchAccountsCompletedEventHandler)(System.Delegate.Remove(this.bx, value)));
             }
         }
 
@@ -45,10 +45,10 @@ namespace tormeTra.EnterpriseServer {
         /// <remarks/>
         public event GetAccountCompletedEventHandler GetAccountCompleted {
             add {
-                this.bz = ((GetAccountCompletedEventHandler)(System.Delegate.Combine(this.bz, ((GetAccountCompletedEventHandler)(value)))));
+                this.bz = ((GetAccountCompletedEventHandler)(System.Delegate.Combine(this.bz, value)));
             }
             remove {
-                this.bz = ((GetAccountCompletedEventHandler)(System.Delegate.Remove(this.bz, ((GetAccountCompletedEventHandler)(value)))));
+                this.bz = ((GetAccountCompletedEventHandler)(System.Delegate.Remove(this.bz, value)));
             }
         }
         
@@ -56,10 +56,10 @@ namespace tormeTra.EnterpriseServer {
         /// <remarks/>
         public event SearchAccountCompletedEventHandler SearchAccountCompleted {
             add {
-                this.ca = ((SearchAccountCompletedEventHandler)(System.Delegate.Combine(this.ca, ((SearchAccountCompletedEventHandler)(value)))));
+                this.ca = ((SearchAccountCompletedEventHandler)(System.Delegate.Combine(this.ca, value)));
             }
             remove {
-                this.ca = ((SearchAccountCompletedEventHandler)(System.Delegate.Remove(this.ca, ((SearchAccountCompletedEventHandler)(value)))));
+                this.ca = ((SearchAccountCompletedEventHandler)(System.Delegate.Remove(this.ca, value)));
             }
         }
         
@@ -67,10 +67,10 @@ namespace tormeTra.EnterpriseServer {
         /// <remarks/>
         public event CheckAccountCredentialsCompletedEventHandler CheckAccountCredentialsCompleted {
             add {
-                this.cb = ((CheckAccountCredentialsCompletedEventHandler)(System.Delegate.Combine(this.cb, ((CheckAccountCredentialsCompletedEventHandler)(value)))));
+                this.cb = ((CheckAccountCredentialsCompletedEventHandler)(System.Delegate.Combine(this.cb, value)));
             }
             remove {
-                this.cb = ((CheckAccountCredentialsCompletedEventHandler)(System.Delegate.Remove(this.cb, ((CheckAccountCredentialsCompletedEventHandler)(value)))));
+                this.cb = ((CheckAccountCredentialsCompletedEventHandler)(System.Delegate.Remove(this.cb, value)));
             }
         }
 
@@ -78,10 +78,10 @@ namespace tormeTra.EnterpriseServer {
         /// <remarks/>
         public event CreateMailboxCompletedEventHandler CreateMailboxCompleted {
             add {
-                this.cd = ((CreateMailboxCompletedEventHandler)(System.Delegate.Combine(this.cd, ((CreateMailboxCompletedEventHandler)(value)))));
+                this.cd = ((CreateMailboxCompletedEventHandler)(System.Delegate.Combine(this.cd, value)));
             }
             remove {
-                this.cd = ((CreateMailboxCompletedEventHandler)(System.Delegate.Remove(this.cd, ((CreateMailboxCompletedEventHandler)(value)))));
+                this.cd = ((CreateMailboxCompletedEventHandler)(System.Delegate.Remove(this.cd, value)));
             }
         }
         
@@ -89,10 +89,10 @@ namespace tormeTra.EnterpriseServer {
         /// <remarks/>
         public event DeleteMailboxCompletedEventHandler DeleteMailboxCompleted {
             add {
-                this.ce = ((DeleteMailboxCompletedEventHandler)(System.Delegate.Combine(this.ce, ((DeleteMailboxCompletedEventHandler)(value)))));
+                this.ce = ((DeleteMailboxCompletedEventHandler)(System.Delegate.Combine(this.ce, value)));
             }
             remove {
-                this.ce = ((DeleteMailboxCompletedEventHandler)(System.Delegate.Remove(this.ce, ((DeleteMailboxCompletedEventHandler)(value)))));
+                this.ce = ((DeleteMailboxCompletedEventHandler)(System.Delegate.Remove(this.ce, value)));
             }
         }
         
@@ -100,10 +100,10 @@ namespace tormeTra.EnterpriseServer {
         /// <remarks/>
         public event DisableMailboxCompletedEventHandler DisableMailboxCompleted {
             add {
-                this.cf = ((DisableMailboxCompletedEventHandler)(System.Delegate.Combine(this.cf, ((DisableMailboxCompletedEventHandler)(value)))));
+                this.cf = ((DisableMailboxCompletedEventHandler)(System.Delegate.Combine(this.cf, value)));
             }
             remove {
-                this.cf = ((DisableMailboxCompletedEventHandler)(System.Delegate.Remove(this.cf, ((DisableMailboxCompletedEventHandler)(value)))));
+                this.cf = ((DisableMailboxCompletedEventHandler)(System.Delegate.Remove(this.cf, value)));
             }
         }
         
@@ -111,10 +111,10 @@ namespace tormeTra.EnterpriseServer {
         /// <remarks/>
         public event GetMailboxGeneralSettingsCompletedEventHandler GetMailboxGeneralSettingsCompleted {
             add {
-                this.cg = ((GetMailboxGeneralSettingsCompletedEventHandler)(System.Delegate.Combine(this.cg, ((GetMailboxGeneralSettingsCompletedEventHandler)(value)))));
+                this.cg = ((GetMailboxGeneralSettingsCompletedEventHandler)(System.Delegate.Combine(this.cg, value)));
             }
             remove {
-                this.cg = ((GetMailboxGeneralSettingsCompletedEventHandler)(System.Delegate.Remove(this.cg, ((GetMailboxGeneralSettingsCompletedEventHandler)(value)))));
+                this.cg = ((GetMailboxGeneralSettingsCompletedEventHandler)(System.Delegate.Remove(this.cg, value)));
             }
         }
         
@@ -122,10 +122,10 @@ namespace tormeTra.EnterpriseServer {
         /// <remarks/>
         public event SetMailboxGeneralSettingsCompletedEventHandler SetMailboxGeneralSettingsCompleted {
             add {
-                this.ch = ((SetMailboxGeneralSettingsCompletedEventHandler)(System.Delegate.Combine(this.ch, ((SetMailboxGeneralSettingsCompletedEventHandler)(value)))));
+                this.ch = ((SetMailboxGeneralSettingsCompletedEventHandler)(System.Delegate.Combine(this.ch, value)));
             }
             remove {
-                this.ch = ((SetMailboxGeneralSettingsCompletedEventHandler)(System.Delegate.Remove(this.ch, ((SetMailboxGeneralSettingsCompletedEventHandler)(value)))));
+                this.ch = ((SetMailboxGeneralSettingsCompletedEventHandler)(System.Delegate.Remove(this.ch, value)));
             }
         }
         
@@ -133,10 +133,10 @@ namespace tormeTra.EnterpriseServer {
         /// <remarks/>
         public event GetMailboxEmailAddressesCompletedEventHandler GetMailboxEmailAddressesCompleted {
             add {
-                this.ci = ((GetMailboxEmailAddressesCompletedEventHandler)(System.Delegate.Combine(this.ci, ((GetMailboxEmailAddressesCompletedEventHandler)(value)))));
+                this.ci = ((GetMailboxEmailAddressesCompletedEventHandler)(System.Delegate.Combine(this.ci, value)));
             }
             remove {
-                this.ci = ((GetMailboxEmailAddressesCompletedEventHandler)(System.Delegate.Remove(this.ci, ((GetMailboxEmailAddressesCompletedEventHandler)(value)))));
+                this.ci = ((GetMailboxEmailAddressesCompletedEventHandler)(System.Delegate.Remove(this.ci, value)));
             }
         }
         
@@ -144,10 +144,10 @@ namespace tormeTra.EnterpriseServer {
         /// <remarks/>
         public event AddMailboxEmailAddressCompletedEventHandler AddMailboxEmailAddressCompleted {
             add {
-                this.cj = ((AddMailboxEmailAddressCompletedEventHandler)(System.Delegate.Combine(this.cj, ((AddMailboxEmailAddressCompletedEventHandler)(value)))));
+                this.cj = ((AddMailboxEmailAddressCompletedEventHandler)(System.Delegate.Combine(this.cj, value)));
             }
             remove {
-                this.cj = ((AddMailboxEmailAddressCompletedEventHandler)(System.Delegate.Remove(this.cj, ((AddMailboxEmailAddressCompletedEventHandler)(value)))));
+                this.cj = ((AddMailboxEmailAddressCompletedEventHandler)(System.Delegate.Remove(this.cj, value)));
             }
         }
         
@@ -155,10 +155,10 @@ namespace tormeTra.EnterpriseServer {
         /// <remarks/>
         public event SetMailboxPrimaryEmailAddressCompletedEventHandler SetMailboxPrimaryEmailAddressCompleted {
             add {
-                this.ck = ((SetMailboxPrimaryEmailAddressCompletedEventHandler)(System.Delegate.Combine(this.ck, ((SetMailboxPrimaryEmailAddressCompletedEventHandler)(value)))));
+                this.ck = ((SetMailboxPrimaryEmailAddressCompletedEventHandler)(System.Delegate.Combine(this.ck, value)));
             }
             remove {
-                this.ck = ((SetMailboxPrimaryEmailAddressCompletedEventHandler)(System.Delegate.Remove(this.ck, ((SetMailboxPrimaryEmailAddressCompletedEventHandler)(value)))));
+                this.ck = ((SetMailboxPrimaryEmailAddressCompletedEventHandler)(System.Delegate.Remove(this.ck, value)));
             }
         }
         
@@ -166,10 +166,10 @@ namespace tormeTra.EnterpriseServer {
         /// <remarks/>
         public event DeleteMailboxEmailAddressesCompletedEventHandler DeleteMailboxEmailAddressesCompleted {
             add {
-                this.cl = ((DeleteMailboxEmailAddressesCompletedEventHandler)(System.Delegate.Combine(this.cl, ((DeleteMailboxEmailAddressesCompletedEventHandler)(value)))));
+                this.cl = ((DeleteMailboxEmailAddressesCompletedEventHandler)(System.Delegate.Combine(this.cl, value)));
             }
             remove {
-                this.cl = ((DeleteMailboxEmailAddressesCompletedEventHandler)(System.Delegate.Remove(this.cl, ((DeleteMailboxEmailAddressesCompletedEventHandler)(value)))));
+                this.cl = ((DeleteMailboxEmailAddressesCompletedEventHandler)(System.Delegate.Remove(this.cl, value)));
             }
         }
         
@@ -177,10 +177,10 @@ namespace tormeTra.EnterpriseServer {
         /// <remarks/>
         public event GetMailboxMailFlowSettingsCompletedEventHandler GetMailboxMailFlowSettingsCompleted {
             add {
-                this.cm = ((GetMailboxMailFlowSettingsCompletedEventHandler)(System.Delegate.Combine(this.cm, ((GetMailboxMailFlowSettingsCompletedEventHandler)(value)))));
+                this.cm = ((GetMailboxMailFlowSettingsCompletedEventHandler)(System.Delegate.Combine(this.cm, value)));
             }
             remove {
-                this.cm = ((GetMailboxMailFlowSettingsCompletedEventHandler)(System.Delegate.Remove(this.cm, ((GetMailboxMailFlowSettingsCompletedEventHandler)(value)))));
+                this.cm = ((GetMailboxMailFlowSettingsCompletedEventHandler)(System.Delegate.Remove(this.cm, value)));
             }
         }
         
@@ -188,10 +188,10 @@ namespace tormeTra.EnterpriseServer {
         /// <remarks/>
         public event SetMailboxMailFlowSettingsCompletedEventHandler SetMailboxMailFlowSettingsCompleted {
             add {
-                this.cn = ((SetMailboxMailFlowSettingsCompletedEventHandler)(System.Delegate.Combine(this.cn, ((SetMailboxMailFlowSettingsCompletedEventHandler)(value)))));
+                this.cn = ((SetMailboxMailFlowSettingsCompletedEventHandler)(System.Delegate.Combine(this.cn, value)));
             }
             remove {
-                this.cn = ((SetMailboxMailFlowSettingsCompletedEventHandler)(System.Delegate.Remove(this.cn, ((SetMailboxMailFlowSettingsCompletedEventHandler)(value)))));
+                this.cn = ((SetMailboxMailFlowSettingsCompletedEventHandler)(System.Delegate.Remove(this.cn, value)));
             }
         }
         
@@ -199,10 +199,10 @@ namespace tormeTra.EnterpriseServer {
         /// <remarks/>
         public event GetMailboxAdvancedSettingsCompletedEventHandler GetMailboxAdvancedSettingsCompleted {
             add {
-                this.co = ((GetMailboxAdvancedSettingsCompletedEventHandler)(System.Delegate.Combine(this.co, ((GetMailboxAdvancedSettingsCompletedEventHandler)(value)))));
+                this.co = ((GetMailboxAdvancedSettingsCompletedEventHandler)(System.Delegate.Combine(this.co, value)));
             }
             remove {
-                this.co = ((GetMailboxAdvancedSettingsCompletedEventHandler)(System.Delegate.Remove(this.co, ((GetMailboxAdvancedSettingsCompletedEventHandler)(value)))));
+                this.co = ((GetMailboxAdvancedSettingsCompletedEventHandler)(System.Delegate.Remove(this.co, value)));
             }
         }
         
@@ -210,10 +210,10 @@ namespace tormeTra.EnterpriseServer {
         /// <remarks/>
         public event SetMailboxAdvancedSettingsCompletedEventHandler SetMailboxAdvancedSettingsCompleted {
             add {
-                this.cp = ((SetMailboxAdvancedSettingsCompletedEventHandler)(System.Delegate.Combine(this.cp, ((SetMailboxAdvancedSettingsCompletedEventHandler)(value)))));
+                this.cp = ((SetMailboxAdvancedSettingsCompletedEventHandler)(System.Delegate.Combine(this.cp, value)));
             }
             remove {
-                this.cp = ((SetMailboxAdvancedSettingsCompletedEventHandler)(System.Delegate.Remove(this.cp, ((SetMailboxAdvancedSettingsCompletedEventHandler)(value)))));
+                this.cp = ((SetMailboxAdvancedSettingsCompletedEventHandler)(System.Delegate.Remove(this.cp, value)));
             }
         }
         
@@ -221,10 +221,10 @@ namespace tormeTra.EnterpriseServer {
         /// <remarks/>
         public event GetMailboxSetupInstructionsCompletedEventHandler GetMailboxSetupInstructionsCompleted {
             add {
-                this.cq = ((GetMailboxSetupInstructionsCompletedEventHandler)(System.Delegate.Combine(this.cq, ((GetMailboxSetupInstructionsCompletedEventHandler)(value)))));
+                this.cq = ((GetMailboxSetupInstructionsCompletedEventHandler)(System.Delegate.Combine(this.cq, value)));
             }
             remove {
-                this.cq = ((GetMailboxSetupInstructionsCompletedEventHandler)(System.Delegate.Remove(this.cq, ((GetMailboxSetupInstructionsCompletedEventHandler)(value)))));
+                this.cq = ((GetMailboxSetupInstructionsCompletedEventHandler)(System.Delegate.Remove(this.cq, value)));
             }
         }
         
@@ -232,10 +232,10 @@ namespace tormeTra.EnterpriseServer {
         /// <remarks/>
         public event SendMailboxSetupInstructionsCompletedEventHandler SendMailboxSetupInstructionsCompleted {
             add {
-                this.cr = ((SendMailboxSetupInstructionsCompletedEventHandler)(System.Delegate.Combine(this.cr, ((SendMailboxSetupInstructionsCompletedEventHandler)(value)))));
+                this.cr = ((SendMailboxSetupInstructionsCompletedEventHandler)(System.Delegate.Combine(this.cr, value)));
             }
             remove {
-                this.cr = ((SendMailboxSetupInstructionsCompletedEventHandler)(System.Delegate.Remove(this.cr, ((SendMailboxSetupInstructionsCompletedEventHandler)(value)))));
+                this.cr = ((SendMailboxSetupInstructionsCompletedEventHandler)(System.Delegate.Remove(this.cr, value)));
             }
         }
         
@@ -243,10 +243,10 @@ namespace tormeTra.EnterpriseServer {
         /// <remarks/>
         public event SetMailboxManagerSettingsCompletedEventHandler SetMailboxManagerSettingsCompleted {
             add {
-                this.cs = ((SetMailboxManagerSettingsCompletedEventHandler)(System.Delegate.Combine(this.cs, ((SetMailboxManagerSettingsCompletedEventHandler)(value)))));
+                this.cs = ((SetMailboxManagerSettingsCompletedEventHandler)(System.Delegate.Combine(this.cs, value)));
             }
             remove {
-                this.cs = ((SetMailboxManagerSettingsCompletedEventHandler)(System.Delegate.Remove(this.cs, ((SetMailboxManagerSettingsCompletedEventHandler)(value)))));
+                this.cs = ((SetMailboxManagerSettingsCompletedEventHandler)(System.Delegate.Remove(this.cs, value)));
             }
         }
         
@@ -254,10 +254,10 @@ namespace tormeTra.EnterpriseServer {
         /// <remarks/>
         public event GetMailboxPermissionsCompletedEventHandler GetMailboxPermissionsCompleted {
             add {
-                this.ct = ((GetMailboxPermissionsCompletedEventHandler)(System.Delegate.Combine(this.ct, ((GetMailboxPermissionsCompletedEventHandler)(value)))));
+                this.ct = ((GetMailboxPermissionsCompletedEventHandler)(System.Delegate.Combine(this.ct, value)));
             }
             remove {
-                this.ct = ((GetMailboxPermissionsCompletedEventHandler)(System.Delegate.Remove(this.ct, ((GetMailboxPermissionsCompletedEventHandler)(value)))));
+                this.ct = ((GetMailboxPermissionsCompletedEventHandler)(System.Delegate.Remove(this.ct, value)));
             }
         }
         
@@ -265,10 +265,10 @@ namespace tormeTra.EnterpriseServer {
         /// <remarks/>
         public event SetMailboxPermissionsCompletedEventHandler SetMailboxPermissionsCompleted {
             add {
-                this.cu = ((SetMailboxPermissionsCompletedEventHandler)(System.Delegate.Combine(this.cu, ((SetMailboxPermissionsCompletedEventHandler)(value)))));
+                this.cu = ((SetMailboxPermissionsCompletedEventHandler)(System.Delegate.Combine(this.cu, value)));
             }
             remove {
-                this.cu = ((SetMailboxPermissionsCompletedEventHandler)(System.Delegate.Remove(this.cu, ((SetMailboxPermissionsCompletedEventHandler)(value)))));
+                this.cu = ((SetMailboxPermissionsCompletedEventHandler)(System.Delegate.Remove(this.cu, value)));
             }
         }
         
@@ -276,10 +276,10 @@ namespace tormeTra.EnterpriseServer {
         /// <remarks/>
         public event CreateContactCompletedEventHandler CreateContactCompleted {
             add {
-                this.cv = ((CreateContactCompletedEventHandler)(System.Delegate.Combine(this.cv, ((CreateContactCompletedEventHandler)(value)))));
+                this.cv = ((CreateContactCompletedEventHandler)(System.Delegate.Combine(this.cv, value)));
             }
             remove {
-                this.cv = ((CreateContactCompletedEventHandler)(System.Delegate.Remove(this.cv, ((CreateContactCompletedEventHandler)(value)))));
+                this.cv = ((CreateContactCompletedEventHandler)(System.Delegate.Remove(this.cv, value)));
             }
         }
         
@@ -287,10 +287,10 @@ namespace tormeTra.EnterpriseServer {
         /// <remarks/>
         public event DeleteContactCompletedEventHandler DeleteContactCompleted {
             add {
-                this.cw = ((DeleteContactCompletedEventHandler)(System.Delegate.Combine(this.cw, ((DeleteContactCompletedEventHandler)(value)))));
+                this.cw = ((DeleteContactCompletedEventHandler)(System.Delegate.Combine(this.cw, value)));
             }
             remove {
-                this.cw = ((DeleteContactCompletedEventHandler)(System.Delegate.Remove(this.cw, ((DeleteContactCompletedEventHandler)(value)))));
+                this.cw = ((DeleteContactCompletedEventHandler)(System.Delegate.Remove(this.cw, value)));
             }
         }
     }

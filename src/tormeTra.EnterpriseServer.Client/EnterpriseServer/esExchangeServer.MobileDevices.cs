@@ -42,9 +42,9 @@ namespace tormeTra.EnterpriseServer {
         }
         
         private void OnGetMobileDeviceOperationCompleted(object arg) {
-            if ((this.ec != null)) {
+            if ((this.GetMobileDeviceCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ec(this, new GetMobileDeviceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetMobileDeviceCompletedEvent(this, new GetMobileDeviceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -79,9 +79,9 @@ namespace tormeTra.EnterpriseServer {
         }
         
         private void OnWipeDataFromDeviceOperationCompleted(object arg) {
-            if ((this.ed != null)) {
+            if ((this.WipeDataFromDeviceCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ed(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.WipeDataFromDeviceCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -116,9 +116,9 @@ namespace tormeTra.EnterpriseServer {
         }
         
         private void OnCancelRemoteWipeRequestOperationCompleted(object arg) {
-            if ((this.ee != null)) {
+            if ((this.CancelRemoteWipeRequestCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ee(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CancelRemoteWipeRequestCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -153,9 +153,9 @@ namespace tormeTra.EnterpriseServer {
         }
         
         private void OnRemoveDeviceOperationCompleted(object arg) {
-            if ((this.ef != null)) {
+            if ((this.RemoveDeviceCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ef(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RemoveDeviceCompletedEvent(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

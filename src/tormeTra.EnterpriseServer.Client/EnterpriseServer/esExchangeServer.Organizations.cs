@@ -9,67 +9,67 @@ namespace tormeTra.EnterpriseServer {
     
     public partial class esExchangeServer : Microsoft.Web.Services3.WebServicesClientProtocol {
         
-        private GetPublicFolderEmailAddressesCompletedEventHandler dx;
+        private GetPublicFolderEmailAddressesCompletedEventHandler GetPublicFolderEmailAddressesCompletedEvent;
         /// <remarks/>
         public event GetPublicFolderEmailAddressesCompletedEventHandler GetPublicFolderEmailAddressesCompleted {
-            add { this.dx += value; }
-            remove { this.dx -= value; }
+            add { this.GetPublicFolderEmailAddressesCompletedEvent += value; }
+            remove { this.GetPublicFolderEmailAddressesCompletedEvent -= value; }
         }
         
-        private AddPublicFolderEmailAddressCompletedEventHandler dy;
+        private AddPublicFolderEmailAddressCompletedEventHandler AddPublicFolderEmailAddressCompletedEvent;
         /// <remarks/>
         public event AddPublicFolderEmailAddressCompletedEventHandler AddPublicFolderEmailAddressCompleted {
-            add { this.dy += value; }
-            remove { this.dy -= value; }
+            add { this.AddPublicFolderEmailAddressCompletedEvent += value; }
+            remove { this.AddPublicFolderEmailAddressCompletedEvent -= value; }
         }
         
-        private SetPublicFolderPrimaryEmailAddressCompletedEventHandler dz;
+        private SetPublicFolderPrimaryEmailAddressCompletedEventHandler SetPublicFolderPrimaryEmailAddressCompletedEvent;
         /// <remarks/>
         public event SetPublicFolderPrimaryEmailAddressCompletedEventHandler SetPublicFolderPrimaryEmailAddressCompleted {
-            add { this.dz += value; }
-            remove { this.dz -= value; }
+            add { this.SetPublicFolderPrimaryEmailAddressCompletedEvent += value; }
+            remove { this.SetPublicFolderPrimaryEmailAddressCompletedEvent -= value; }
         }
         
-        private DeletePublicFolderEmailAddressesCompletedEventHandler ea;
+        private DeletePublicFolderEmailAddressesCompletedEventHandler DeletePublicFolderEmailAddressesCompletedEvent;
         /// <remarks/>
         public event DeletePublicFolderEmailAddressesCompletedEventHandler DeletePublicFolderEmailAddressesCompleted {
-            add { this.ea += value; }
-            remove { this.ea -= value; }
+            add { this.DeletePublicFolderEmailAddressesCompletedEvent += value; }
+            remove { this.DeletePublicFolderEmailAddressesCompletedEvent -= value; }
         }
         
-        private GetMobileDevicesCompletedEventHandler eb;
+        private GetMobileDevicesCompletedEventHandler GetMobileDevicesCompletedEvent;
         /// <remarks/>
         public event GetMobileDevicesCompletedEventHandler GetMobileDevicesCompleted {
-            add { this.eb += value; }
-            remove { this.eb -= value; }
+            add { this.GetMobileDevicesCompletedEvent += value; }
+            remove { this.GetMobileDevicesCompletedEvent -= value; }
         }
         
-        private GetMobileDeviceCompletedEventHandler ec;
+        private GetMobileDeviceCompletedEventHandler GetMobileDeviceCompletedEvent;
         /// <remarks/>
         public event GetMobileDeviceCompletedEventHandler GetMobileDeviceCompleted {
-            add { this.ec += value; }
-            remove { this.ec -= value; }
+            add { this.GetMobileDeviceCompletedEvent += value; }
+            remove { this.GetMobileDeviceCompletedEvent -= value; }
         }
         
-        private WipeDataFromDeviceCompletedEventHandler ed;
+        private WipeDataFromDeviceCompletedEventHandler WipeDataFromDeviceCompletedEvent;
         /// <remarks/>
         public event WipeDataFromDeviceCompletedEventHandler WipeDataFromDeviceCompleted {
-            add { this.ed += value; }
-            remove { this.ed -= value; }
+            add { this.WipeDataFromDeviceCompletedEvent += value; }
+            remove { this.WipeDataFromDeviceCompletedEvent -= value; }
         }
         
-        private CancelRemoteWipeRequestCompletedEventHandler ee;
+        private CancelRemoteWipeRequestCompletedEventHandler CancelRemoteWipeRequestCompletedEvent;
         /// <remarks/>
         public event CancelRemoteWipeRequestCompletedEventHandler CancelRemoteWipeRequestCompleted {
-            add { this.ee += value; }
-            remove { this.ee -= value; }
+            add { this.CancelRemoteWipeRequestCompletedEvent += value; }
+            remove { this.CancelRemoteWipeRequestCompletedEvent -= value; }
         }
         
-        private RemoveDeviceCompletedEventHandler ef;
+        private RemoveDeviceCompletedEventHandler RemoveDeviceCompletedEvent;
         /// <remarks/>
         public event RemoveDeviceCompletedEventHandler RemoveDeviceCompleted {
-            add { this.ef += value; }
-            remove { this.ef -= value; }
+            add { this.RemoveDeviceCompletedEvent += value; }
+            remove { this.RemoveDeviceCompletedEvent -= value; }
         }
 
 		/// <remarks/>

@@ -368,9 +368,9 @@ namespace tormeTra.EnterpriseServer {
         }
         
         private void OnGetPublicFolderEmailAddressesOperationCompleted(object arg) {
-            if ((this.dx != null)) {
+            if ((this.GetPublicFolderEmailAddressesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dx(this, new GetPublicFolderEmailAddressesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetPublicFolderEmailAddressesCompletedEvent(this, new GetPublicFolderEmailAddressesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -417,9 +417,9 @@ namespace tormeTra.EnterpriseServer {
         }
         
         private void OnAddPublicFolderEmailAddressOperationCompleted(object arg) {
-            if ((this.dy != null)) {
+            if ((this.AddPublicFolderEmailAddressCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dy(this, new AddPublicFolderEmailAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.AddPublicFolderEmailAddressCompletedEvent(this, new AddPublicFolderEmailAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -466,9 +466,9 @@ namespace tormeTra.EnterpriseServer {
         }
         
         private void OnSetPublicFolderPrimaryEmailAddressOperationCompleted(object arg) {
-            if ((this.dz != null)) {
+            if ((this.SetPublicFolderPrimaryEmailAddressCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dz(this, new SetPublicFolderPrimaryEmailAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetPublicFolderPrimaryEmailAddressCompletedEvent(this, new SetPublicFolderPrimaryEmailAddressCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -515,9 +515,9 @@ namespace tormeTra.EnterpriseServer {
         }
         
         private void OnDeletePublicFolderEmailAddressesOperationCompleted(object arg) {
-            if ((this.ea != null)) {
+            if ((this.DeletePublicFolderEmailAddressesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ea(this, new DeletePublicFolderEmailAddressesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.DeletePublicFolderEmailAddressesCompletedEvent(this, new DeletePublicFolderEmailAddressesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -561,9 +561,9 @@ namespace tormeTra.EnterpriseServer {
         }
         
         private void OnGetMobileDevicesOperationCompleted(object arg) {
-            if ((this.eb != null)) {
+            if ((this.GetMobileDevicesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.eb(this, new GetMobileDevicesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetMobileDevicesCompletedEvent(this, new GetMobileDevicesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

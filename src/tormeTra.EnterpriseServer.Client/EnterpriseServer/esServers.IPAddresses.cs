@@ -11,9 +11,9 @@ namespace tormeTra.EnterpriseServer {
     public partial class esServers : Microsoft.Web.Services3.WebServicesClientProtocol {
 
         private void OnGetServerVersionOperationCompleted(object arg) {
-            if ((this.pu != null)) {
+            if ((this.GetServerVersionCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pu(this, new GetServerVersionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetServerVersionCompletedEvent(this, new GetServerVersionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -55,9 +55,9 @@ namespace tormeTra.EnterpriseServer {
         }
         
         private void OnGetIPAddressesOperationCompleted(object arg) {
-            if ((this.pv != null)) {
+            if ((this.GetIPAddressesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.pv(this, new GetIPAddressesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetIPAddressesCompletedEvent(this, new GetIPAddressesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -231,9 +231,9 @@ namespace tormeTra.EnterpriseServer {
         }
         
         private void OnChangeWindowsServiceStatusOperationCompleted(object arg) {
-            if ((this.rx != null)) {
+            if ((this.ChangeWindowsServiceStatusCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rx(this, new ChangeWindowsServiceStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ChangeWindowsServiceStatusCompletedEvent(this, new ChangeWindowsServiceStatusCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -267,9 +267,9 @@ namespace tormeTra.EnterpriseServer {
         }
         
         private void OnGetLogNamesOperationCompleted(object arg) {
-            if ((this.ry != null)) {
+            if ((this.GetLogNamesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ry(this, new GetLogNamesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetLogNamesCompletedEvent(this, new GetLogNamesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -306,9 +306,9 @@ namespace tormeTra.EnterpriseServer {
         }
         
         private void OnGetLogEntriesOperationCompleted(object arg) {
-            if ((this.rz != null)) {
+            if ((this.GetLogEntriesCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.rz(this, new GetLogEntriesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetLogEntriesCompletedEvent(this, new GetLogEntriesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -351,9 +351,9 @@ namespace tormeTra.EnterpriseServer {
         }
         
         private void OnGetLogEntriesPagedOperationCompleted(object arg) {
-            if ((this.sa != null)) {
+            if ((this.GetLogEntriesPagedCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sa(this, new GetLogEntriesPagedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetLogEntriesPagedCompletedEvent(this, new GetLogEntriesPagedCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -390,9 +390,9 @@ namespace tormeTra.EnterpriseServer {
         }
         
         private void OnClearLogOperationCompleted(object arg) {
-            if ((this.sb != null)) {
+            if ((this.ClearLogCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sb(this, new ClearLogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ClearLogCompletedEvent(this, new ClearLogCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -426,9 +426,9 @@ namespace tormeTra.EnterpriseServer {
         }
         
         private void OnRebootSystemOperationCompleted(object arg) {
-            if ((this.sc != null)) {
+            if ((this.RebootSystemCompletedEvent != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.sc(this, new RebootSystemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.RebootSystemCompletedEvent(this, new RebootSystemCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

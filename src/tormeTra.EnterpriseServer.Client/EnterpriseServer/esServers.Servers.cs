@@ -1,69 +1,69 @@
 namespace tormeTra.EnterpriseServer {
     public partial class esServers : Microsoft.Web.Services3.WebServicesClientProtocol {
         
-        private ChangeWindowsServiceStatusCompletedEventHandler rx;
+        private ChangeWindowsServiceStatusCompletedEventHandler ChangeWindowsServiceStatusCompletedEvent;
         /// <remarks/>
         public event ChangeWindowsServiceStatusCompletedEventHandler ChangeWindowsServiceStatusCompleted {
             add {
-                this.rx = ((ChangeWindowsServiceStatusCompletedEventHandler)(System.Delegate.Combine(this.rx, value)));
+                this.ChangeWindowsServiceStatusCompletedEvent = ((ChangeWindowsServiceStatusCompletedEventHandler)(System.Delegate.Combine(this.ChangeWindowsServiceStatusCompletedEvent, value)));
             }
             remove {
-                this.rx = ((ChangeWindowsServiceStatusCompletedEventHandler)(System.Delegate.Remove(this.rx, value)));
+                this.ChangeWindowsServiceStatusCompletedEvent = ((ChangeWindowsServiceStatusCompletedEventHandler)(System.Delegate.Remove(this.ChangeWindowsServiceStatusCompletedEvent, value)));
             }
         }
         
-        private GetLogNamesCompletedEventHandler ry;
+        private GetLogNamesCompletedEventHandler GetLogNamesCompletedEvent;
         /// <remarks/>
         public event GetLogNamesCompletedEventHandler GetLogNamesCompleted {
             add {
-                this.ry = ((GetLogNamesCompletedEventHandler)(System.Delegate.Combine(this.ry, value)));
+                this.GetLogNamesCompletedEvent = ((GetLogNamesCompletedEventHandler)(System.Delegate.Combine(this.GetLogNamesCompletedEvent, value)));
             }
             remove {
-                this.ry = ((GetLogNamesCompletedEventHandler)(System.Delegate.Remove(this.ry, value)));
+                this.GetLogNamesCompletedEvent = ((GetLogNamesCompletedEventHandler)(System.Delegate.Remove(this.GetLogNamesCompletedEvent, value)));
             }
         }
         
-        private GetLogEntriesCompletedEventHandler rz;
+        private GetLogEntriesCompletedEventHandler GetLogEntriesCompletedEvent;
         /// <remarks/>
         public event GetLogEntriesCompletedEventHandler GetLogEntriesCompleted {
             add {
-                this.rz = ((GetLogEntriesCompletedEventHandler)(System.Delegate.Combine(this.rz, value)));
+                this.GetLogEntriesCompletedEvent = ((GetLogEntriesCompletedEventHandler)(System.Delegate.Combine(this.GetLogEntriesCompletedEvent, value)));
             }
             remove {
-                this.rz = ((GetLogEntriesCompletedEventHandler)(System.Delegate.Remove(this.rz, value)));
+                this.GetLogEntriesCompletedEvent = ((GetLogEntriesCompletedEventHandler)(System.Delegate.Remove(this.GetLogEntriesCompletedEvent, value)));
             }
         }
         
-        private GetLogEntriesPagedCompletedEventHandler sa;
+        private GetLogEntriesPagedCompletedEventHandler GetLogEntriesPagedCompletedEvent;
         /// <remarks/>
         public event GetLogEntriesPagedCompletedEventHandler GetLogEntriesPagedCompleted {
             add {
-                this.sa = ((GetLogEntriesPagedCompletedEventHandler)(System.Delegate.Combine(this.sa, value)));
+                this.GetLogEntriesPagedCompletedEvent = ((GetLogEntriesPagedCompletedEventHandler)(System.Delegate.Combine(this.GetLogEntriesPagedCompletedEvent, value)));
             }
             remove {
-                this.sa = ((GetLogEntriesPagedCompletedEventHandler)(System.Delegate.Remove(this.sa, value)));
+                this.GetLogEntriesPagedCompletedEvent = ((GetLogEntriesPagedCompletedEventHandler)(System.Delegate.Remove(this.GetLogEntriesPagedCompletedEvent, value)));
             }
         }
         
-        private ClearLogCompletedEventHandler sb;
+        private ClearLogCompletedEventHandler ClearLogCompletedEvent;
         /// <remarks/>
         public event ClearLogCompletedEventHandler ClearLogCompleted {
             add {
-                this.sb = ((ClearLogCompletedEventHandler)(System.Delegate.Combine(this.sb, value)));
+                this.ClearLogCompletedEvent = ((ClearLogCompletedEventHandler)(System.Delegate.Combine(this.ClearLogCompletedEvent, value)));
             }
             remove {
-                this.sb = ((ClearLogCompletedEventHandler)(System.Delegate.Remove(this.sb, value)));
+                this.ClearLogCompletedEvent = ((ClearLogCompletedEventHandler)(System.Delegate.Remove(this.ClearLogCompletedEvent, value)));
             }
         }
         
-        private RebootSystemCompletedEventHandler sc;
+        private RebootSystemCompletedEventHandler RebootSystemCompletedEvent;
         /// <remarks/>
         public event RebootSystemCompletedEventHandler RebootSystemCompleted {
             add {
-                this.sc = ((RebootSystemCompletedEventHandler)(System.Delegate.Combine(this.sc, value)));
+                this.RebootSystemCompletedEvent = ((RebootSystemCompletedEventHandler)(System.Delegate.Combine(this.RebootSystemCompletedEvent, value)));
             }
             remove {
-                this.sc = ((RebootSystemCompletedEventHandler)(System.Delegate.Remove(this.sc, value)));
+                this.RebootSystemCompletedEvent = ((RebootSystemCompletedEventHandler)(System.Delegate.Remove(this.RebootSystemCompletedEvent, value)));
             }
         }
 

@@ -165,10 +165,10 @@ namespace tormeTra.EnterpriseServer
 
 		private void OnGetVirtualServicesOperationCompleted(object arg)
 		{
-			if (this.ov != null)
+			if (this.GetVirtualServicesCompletedEvent != null)
 			{
 				InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-				this.ov(this, new GetVirtualServicesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.GetVirtualServicesCompletedEvent(this, new GetVirtualServicesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -206,10 +206,10 @@ namespace tormeTra.EnterpriseServer
 
 		private void OnAddVirtualServicesOperationCompleted(object arg)
 		{
-			if (this.ow != null)
+			if (this.AddVirtualServicesCompletedEvent != null)
 			{
 				InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-				this.ow(this, new AddVirtualServicesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.AddVirtualServicesCompletedEvent(this, new AddVirtualServicesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -247,10 +247,10 @@ namespace tormeTra.EnterpriseServer
 
 		private void OnDeleteVirtualServicesOperationCompleted(object arg)
 		{
-			if (this.ox != null)
+			if (this.DeleteVirtualServicesCompletedEvent != null)
 			{
 				InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-				this.ox(this, new DeleteVirtualServicesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.DeleteVirtualServicesCompletedEvent(this, new DeleteVirtualServicesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -288,10 +288,10 @@ namespace tormeTra.EnterpriseServer
 
 		private void OnUpdateVirtualGroupsOperationCompleted(object arg)
 		{
-			if (this.oy != null)
+			if (this.UpdateVirtualGroupsCompletedEvent != null)
 			{
 				InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-				this.oy(this, new UpdateVirtualGroupsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.UpdateVirtualGroupsCompletedEvent(this, new UpdateVirtualGroupsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -329,10 +329,10 @@ namespace tormeTra.EnterpriseServer
 
 		private void OnGetRawServicesByServerIdOperationCompleted(object arg)
 		{
-			if (this.oz != null)
+			if (this.GetRawServicesByServerIdCompletedEvent != null)
 			{
 				InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-				this.oz(this, new GetRawServicesByServerIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.GetRawServicesByServerIdCompletedEvent(this, new GetRawServicesByServerIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -370,10 +370,10 @@ namespace tormeTra.EnterpriseServer
 
 		private void OnGetServicesByServerIdOperationCompleted(object arg)
 		{
-			if (this.pa != null)
+			if (this.GetServicesByServerIdCompletedEvent != null)
 			{
 				InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-				this.pa(this, new GetServicesByServerIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.GetServicesByServerIdCompletedEvent(this, new GetServicesByServerIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -411,10 +411,10 @@ namespace tormeTra.EnterpriseServer
 
 		private void OnGetServicesByServerIdGroupNameOperationCompleted(object arg)
 		{
-			if (this.pb != null)
+			if (this.GetServicesByServerIdGroupNameCompletedEvent != null)
 			{
 				InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-				this.pb(this, new GetServicesByServerIdGroupNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.GetServicesByServerIdGroupNameCompletedEvent(this, new GetServicesByServerIdGroupNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -452,10 +452,10 @@ namespace tormeTra.EnterpriseServer
 
 		private void OnGetRawServicesByGroupIdOperationCompleted(object arg)
 		{
-			if (this.pc != null)
+			if (this.GetRawServicesByGroupIdCompletedEvent != null)
 			{
 				InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-				this.pc(this, new GetRawServicesByGroupIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.GetRawServicesByGroupIdCompletedEvent(this, new GetRawServicesByGroupIdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -493,10 +493,10 @@ namespace tormeTra.EnterpriseServer
 
 		private void OnGetRawServicesByGroupNameOperationCompleted(object arg)
 		{
-			if (this.pd != null)
+			if (this.GetRawServicesByGroupNameCompletedEvent != null)
 			{
 				InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-				this.pd(this, new GetRawServicesByGroupNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.GetRawServicesByGroupNameCompletedEvent(this, new GetRawServicesByGroupNameCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -534,10 +534,10 @@ namespace tormeTra.EnterpriseServer
 
 		private void OnGetServiceInfoOperationCompleted(object arg)
 		{
-			if (this.pe != null)
+			if (this.GetServiceInfoCompletedEvent != null)
 			{
 				InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-				this.pe(this, new GetServiceInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.GetServiceInfoCompletedEvent(this, new GetServiceInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 
@@ -575,10 +575,10 @@ namespace tormeTra.EnterpriseServer
 
 		private void OnAddServiceOperationCompleted(object arg)
 		{
-			if (this.pf != null)
+			if (this.AddServiceCompletedEvent != null)
 			{
 				InvokeCompletedEventArgs invokeArgs = (InvokeCompletedEventArgs)arg;
-				this.pf(this, new AddServiceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+				this.AddServiceCompletedEvent(this, new AddServiceCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
 			}
 		}
 	}

@@ -10,137 +10,137 @@ namespace tormeTra.Ecommerce.EnterpriseServer
     
     public partial class ecStorehouse : Microsoft.Web.Services3.WebServicesClientProtocol {
 
-        private AddCustomerPaymentCompletedEventHandler jb;
+        private AddCustomerPaymentCompletedEventHandler AddCustomerPaymentCompletedEvent;
         /// <remarks/>
         public event AddCustomerPaymentCompletedEventHandler AddCustomerPaymentCompleted {
-            add { this.jb += value; }
-            remove { this.jb -= value; }
+            add { this.AddCustomerPaymentCompletedEvent += value; }
+            remove { this.AddCustomerPaymentCompletedEvent -= value; }
         }
 
-        private GetCustomersServicesCountCompletedEventHandler jc;
+        private GetCustomersServicesCountCompletedEventHandler GetCustomersServicesCountCompletedEvent;
         /// <remarks/>
         public event GetCustomersServicesCountCompletedEventHandler GetCustomersServicesCountCompleted {
-            add { this.jc += value; }
-            remove { this.jc -= value; }
+            add { this.GetCustomersServicesCountCompletedEvent += value; }
+            remove { this.GetCustomersServicesCountCompletedEvent -= value; }
         }
 
-        private GetCustomersServicesPagedCompletedEventHandler jd;
+        private GetCustomersServicesPagedCompletedEventHandler GetCustomersServicesPagedCompletedEvent;
         /// <remarks/>
         public event GetCustomersServicesPagedCompletedEventHandler GetCustomersServicesPagedCompleted {
-            add { this.jd += value; }
-            remove { this.jd -= value; }
+            add { this.GetCustomersServicesPagedCompletedEvent += value; }
+            remove { this.GetCustomersServicesPagedCompletedEvent -= value; }
         }
 
-        private GetHostingPackageServiceCompletedEventHandler je;
+        private GetHostingPackageServiceCompletedEventHandler GetHostingPackageServiceCompletedEvent;
         /// <remarks/>
         public event GetHostingPackageServiceCompletedEventHandler GetHostingPackageServiceCompleted {
-            add { this.je += value; }
-            remove { this.je -= value; }
+            add { this.GetHostingPackageServiceCompletedEvent += value; }
+            remove { this.GetHostingPackageServiceCompletedEvent -= value; }
         }
 
-        private GetHostingAddonServiceCompletedEventHandler jf;
+        private GetHostingAddonServiceCompletedEventHandler GetHostingAddonServiceCompletedEvent;
         /// <remarks/>
         public event GetHostingAddonServiceCompletedEventHandler GetHostingAddonServiceCompleted {
-            add { this.jf += value; }
-            remove { this.jf -= value; }
+            add { this.GetHostingAddonServiceCompletedEvent += value; }
+            remove { this.GetHostingAddonServiceCompletedEvent -= value; }
         }
 
-        private GetDomainNameServiceCompletedEventHandler jg;
+        private GetDomainNameServiceCompletedEventHandler GetDomainNameServiceCompletedEvent;
         /// <remarks/>
         public event GetDomainNameServiceCompletedEventHandler GetDomainNameServiceCompleted {
-            add { this.jg += value; }
-            remove { this.jg -= value; }
+            add { this.GetDomainNameServiceCompletedEvent += value; }
+            remove { this.GetDomainNameServiceCompletedEvent -= value; }
         }
 
-        private GetRawCustomerServiceCompletedEventHandler jh;
+        private GetRawCustomerServiceCompletedEventHandler GetRawCustomerServiceCompletedEvent;
         /// <remarks/>
         public event GetRawCustomerServiceCompletedEventHandler GetRawCustomerServiceCompleted {
-            add { this.jh += value; }
-            remove { this.jh -= value; }
+            add { this.GetRawCustomerServiceCompletedEvent += value; }
+            remove { this.GetRawCustomerServiceCompletedEvent -= value; }
         }
 
-        private GetServiceHistoryCompletedEventHandler ji;
+        private GetServiceHistoryCompletedEventHandler GetServiceHistoryCompletedEvent;
         /// <remarks/>
         public event GetServiceHistoryCompletedEventHandler GetServiceHistoryCompleted {
-            add { this.ji += value; }
-            remove { this.ji -= value; }
+            add { this.GetServiceHistoryCompletedEvent += value; }
+            remove { this.GetServiceHistoryCompletedEvent -= value; }
         }
 
-        private ActivateServiceCompletedEventHandler jj;
+        private ActivateServiceCompletedEventHandler ActivateServiceCompletedEvent;
         /// <remarks/>
         public event ActivateServiceCompletedEventHandler ActivateServiceCompleted {
-            add { this.jj += value; }
-            remove { this.jj -= value; }
+            add { this.ActivateServiceCompletedEvent += value; }
+            remove { this.ActivateServiceCompletedEvent -= value; }
         }
 
-        private SuspendServiceCompletedEventHandler jk;
+        private SuspendServiceCompletedEventHandler SuspendServiceCompletedEvent;
         /// <remarks/>
         public event SuspendServiceCompletedEventHandler SuspendServiceCompleted {
-            add { this.jk += value; }
-            remove { this.jk -= value; }
+            add { this.SuspendServiceCompletedEvent += value; }
+            remove { this.SuspendServiceCompletedEvent -= value; }
         }
 
-        private CancelServiceCompletedEventHandler jl;
+        private CancelServiceCompletedEventHandler CancelServiceCompletedEvent;
         /// <remarks/>
         public event CancelServiceCompletedEventHandler CancelServiceCompleted {
-            add { this.jl += value; }
-            remove { this.jl -= value; }
+            add { this.CancelServiceCompletedEvent += value; }
+            remove { this.CancelServiceCompletedEvent -= value; }
         }
 
-        private VoidCustomerInvoiceCompletedEventHandler jm;
+        private VoidCustomerInvoiceCompletedEventHandler VoidCustomerInvoiceCompletedEvent;
         /// <remarks/>
         public event VoidCustomerInvoiceCompletedEventHandler VoidCustomerInvoiceCompleted {
-            add { this.jm += value; }
-            remove { this.jm -= value; }
+            add { this.VoidCustomerInvoiceCompletedEvent += value; }
+            remove { this.VoidCustomerInvoiceCompletedEvent -= value; }
         }
 
-        private ActivateInvoiceCompletedEventHandler jn;
+        private ActivateInvoiceCompletedEventHandler ActivateInvoiceCompletedEvent;
         /// <remarks/>
         public event ActivateInvoiceCompletedEventHandler ActivateInvoiceCompleted {
-            add { this.jn += value; }
-            remove { this.jn -= value; }
+            add { this.ActivateInvoiceCompletedEvent += value; }
+            remove { this.ActivateInvoiceCompletedEvent -= value; }
         }
 
-        private DeleteCustomerServiceCompletedEventHandler jo;
+        private DeleteCustomerServiceCompletedEventHandler DeleteCustomerServiceCompletedEvent;
         /// <remarks/>
         public event DeleteCustomerServiceCompletedEventHandler DeleteCustomerServiceCompleted {
-            add { this.jo += value; }
-            remove { this.jo -= value; }
+            add { this.DeleteCustomerServiceCompletedEvent += value; }
+            remove { this.DeleteCustomerServiceCompletedEvent -= value; }
         }
 
-        private AddCategoryCompletedEventHandler jp;
+        private AddCategoryCompletedEventHandler AddCategoryCompletedEvent;
         /// <remarks/>
         public event AddCategoryCompletedEventHandler AddCategoryCompleted {
-            add { this.jp += value; }
-            remove { this.jp -= value; }
+            add { this.AddCategoryCompletedEvent += value; }
+            remove { this.AddCategoryCompletedEvent -= value; }
         }
 
-        private UpdateCategoryCompletedEventHandler jq;
+        private UpdateCategoryCompletedEventHandler UpdateCategoryCompletedEvent;
         /// <remarks/>
         public event UpdateCategoryCompletedEventHandler UpdateCategoryCompleted {
-            add { this.jq += value; }
-            remove { this.jq -= value; }
+            add { this.UpdateCategoryCompletedEvent += value; }
+            remove { this.UpdateCategoryCompletedEvent -= value; }
         }
 
-        private DeleteCategoryCompletedEventHandler jr;
+        private DeleteCategoryCompletedEventHandler DeleteCategoryCompletedEvent;
         /// <remarks/>
         public event DeleteCategoryCompletedEventHandler DeleteCategoryCompleted {
-            add { this.jr += value; }
-            remove { this.jr -= value; }
+            add { this.DeleteCategoryCompletedEvent += value; }
+            remove { this.DeleteCategoryCompletedEvent -= value; }
         }
 
-        private GetCategoryCompletedEventHandler js;
+        private GetCategoryCompletedEventHandler GetCategoryCompletedEvent;
         /// <remarks/>
         public event GetCategoryCompletedEventHandler GetCategoryCompleted {
-            add { this.js += value; }
-            remove { this.js -= value; }
+            add { this.GetCategoryCompletedEvent += value; }
+            remove { this.GetCategoryCompletedEvent -= value; }
         }
 
-        private GetCategoriesPagedCompletedEventHandler jt;
+        private GetCategoriesPagedCompletedEventHandler GetCategoriesPagedCompletedEvent;
         /// <remarks/>
         public event GetCategoriesPagedCompletedEventHandler GetCategoriesPagedCompleted {
-            add { this.jt += value; }
-            remove { this.jt -= value; }
+            add { this.GetCategoriesPagedCompletedEvent += value; }
+            remove { this.GetCategoriesPagedCompletedEvent -= value; }
         }
 
         /// <remarks/>
